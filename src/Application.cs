@@ -8,7 +8,7 @@ namespace DALREZA {
     using System.Reflection;
     using Microsoft.VisualStudio.Tools.Applications.Contract;
     using Microsoft.VisualStudio.Tools.Applications;
-    using Microsoft.VisualStudio.Tools.Applications.ProxyServices;
+    using Helper = Microsoft.VisualStudio.Tools.Applications.ProxyServices.Helper;
     
     
     /// <summary>

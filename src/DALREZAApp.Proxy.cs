@@ -4,9 +4,7 @@ namespace DALREZA
     using System.Reflection;
     using System.ComponentModel;
     using System.Diagnostics.CodeAnalysis;
-    using Microsoft.VisualStudio.Tools.Applications.HostAdapters;
     using Microsoft.VisualStudio.Tools.Applications;
-    using Microsoft.VisualStudio.Tools.Applications.Runtime;
     using System.AddIn.Contract;
     using System.AddIn.Contract.Automation;
     

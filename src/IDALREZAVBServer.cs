@@ -6,6 +6,8 @@ namespace DALREZA
     /// <summary>
     /// Contract that scripts program against. IDALREZAVBServerClass implements it by forwarding
     /// each member, by name and exact parameter types, to the host.
+    /// Top-level server for loading and running jobs and for reaching the service objects. Most
+    /// methods report a status code instead of throwing.
     /// </summary>
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [System.ComponentModel.Browsable(false)]
@@ -15,6 +17,8 @@ namespace DALREZA
         /// <summary>
         /// By-reference strings in this interface let the host rewrite the argument. The proxy
         /// copies slot values back after each call.
+        /// The job path is passed by ref to match the COM signature, so the callee may write it
+        /// back.
         /// </summary>
         sbyte LoadJob(ref System.String bstrJobPath);
 
@@ -48,6 +52,9 @@ namespace DALREZA
 
         short GetNoOfJobsInWorkDir();
 
+        /// <summary>
+        /// The job index pairs with the count from GetNoOfJobsInWorkDir.
+        /// </summary>
         System.String GetJobAt(short jobIndex);
 
         short GetNoOfCasesInJob(ref System.String jobName);
@@ -56,6 +63,9 @@ namespace DALREZA
 
         short SSRunAllUnits();
 
+        /// <summary>
+        /// The untyped unit-ID argument carries an array across the boundary.
+        /// </summary>
         short SSRunSelectedUnits(object unitIDs);
 
         short DynamicRunAllSteps();
@@ -98,6 +108,9 @@ namespace DALREZA
         /// <summary>
         /// nVars and nCons are by reference here but by value in SSPutOptimizationVariables. The
         /// proxy's reflection type arrays depend on this difference.
+        /// The array arguments are filled by the callee, while the counts come back through the ref
+        /// parameters. The arrays need to be sized for the variables and constraints before the
+        /// call.
         /// </summary>
         short SSGetOptimizationVariables(ref string bstrOptFile, ref short nVars, object fVarIniVal, object fVarLB, object fVarUB, ref short nCons, object fConsLB, object fConsUB);
 

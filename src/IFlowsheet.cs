@@ -4,6 +4,8 @@ namespace DALREZA {
 /// which member a caller that dispatches by id reaches, so new members need new ids. The ID-filling
 /// methods take the array as object, so its element type and size are settled between caller and
 /// host, not by this signature.
+/// Topology queries. Each Get*IDs array has to be sized from the matching count call first, for
+/// example GetNoOfStreams before GetAllStreamIDs.
 /// </summary>
 public interface IFlowsheet {
    
@@ -23,7 +25,10 @@ public interface IFlowsheet {
         [System.Runtime.InteropServices.DispIdAttribute(4)]
         short GetAllUnitOpIDs(object idArray);
         
-        /// <remarks/>
+        /// <summary>
+        /// Returns the inlet and outlet counts needed to size the array passed to
+        /// GetStreamIDsToUnitOp.
+        /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(5)]
         short GetStreamCountsToUnitOp(short unitOpID, ref short nInlets, ref short nOutlets);
         

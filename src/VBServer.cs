@@ -10,7 +10,6 @@ namespace DALREZA
     using System.Security;
     using System.Security.Permissions;
     using Microsoft.VisualStudio.Tools.Applications;
-    using Microsoft.VisualStudio.Tools.Applications.Adapter;
     
     
     /// <summary>

@@ -1,0 +1,48 @@
+using System;
+using System.AddIn.Contract.Collections;
+using System.Collections.Generic;
+using SimulationHost;
+
+namespace DALREZA.Tests
+{
+    /// <summary>An add-in as the host loads it; it keeps what the host hands it.</summary>
+    public class TestAddIn : Application
+    {
+        public readonly List<string> Calls = new List<string>();
+
+        public object Received;
+
+        public bool ThrowOnShutdown;
+
+        protected TestAddIn(IRemoteArgumentArrayContract initArgs) : base(initArgs)
+        {
+        }
+
+        public static TestAddIn Load(Host host) => (TestAddIn)host.LoadAddIn(typeof(TestAddIn));
+
+        /// <summary>Has the host hand hostObject to the add-in and returns what arrived.</summary>
+        public static T Hand<T>(Host host, object hostObject)
+        {
+            TestAddIn addIn = Load(host);
+            host.CallAddIn(addIn, nameof(Receive), hostObject);
+            return (T)addIn.Received;
+        }
+
+        public void Receive(object handed) => this.Received = handed;
+
+        protected override void OnStartup() => this.Calls.Add("OnStartup");
+
+        protected override void InitializeDataBindings() => this.Calls.Add("InitializeDataBindings");
+
+        protected override void FinishInitialization() => this.Calls.Add("FinishInitialization");
+
+        protected override void OnShutdown()
+        {
+            this.Calls.Add("OnShutdown");
+            if (this.ThrowOnShutdown)
+            {
+                throw new ApplicationException("add-in shutdown failed");
+            }
+        }
+    }
+}
