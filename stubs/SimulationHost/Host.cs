@@ -4,6 +4,7 @@ using System;
 using System.AddIn.Contract;
 using System.AddIn.Contract.Collections;
 using System.AddIn.Contract.Pipeline;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using Microsoft.VisualStudio.Tools.Applications;
@@ -25,11 +26,20 @@ namespace SimulationHost
             this.Map.TypeToCanonicalNameMap.Add(typeof(HostApplication), "DALREZA, DALREZA.Application");
             this.ItemProvider = new ItemProvider(this);
             this.ServiceProvider = new ServiceProvider(this.ItemProvider);
+            this.Server = new VBServer(this, Directory.GetCurrentDirectory());
+            this.Entry = new DalreZaEntry(this);
         }
 
         public TypeInfrastructureManager Map { get; } = new TypeInfrastructureManager();
 
         public HostApplication Application { get; } = new HostApplication();
+
+        public Flowsheet Flowsheet { get; } = new Flowsheet();
+
+        /// <summary>The job server; its work folder starts as the current directory.</summary>
+        public VBServer Server { get; }
+
+        public DalreZaEntry Entry { get; }
 
         public ServiceProvider ServiceProvider { get; }
 

@@ -1,6 +1,4 @@
 using System;
-using System.AddIn.Contract.Automation;
-using Microsoft.VisualStudio.Tools.Applications;
 using Microsoft.VisualStudio.Tools.Applications.Contract;
 using SimulationHost;
 using Xunit;
@@ -64,7 +62,7 @@ namespace DALREZA.Tests
             host.Application.Name = "Host";
             host.Application.VBAVersion = "7.1";
             host.Application.AppDiag = "ok";
-            IDualApplicationClass application = TestAddIn.Hand<IDualApplicationClass>(host, new RemoteObjectAdapter(typeof(IDualApplication), host.Application, host.Map));
+            IDualApplicationClass application = TestAddIn.Hand<IDualApplicationClass>(host, host.Application, typeof(IDualApplication));
             Assert.Equal("Host", application.Name);
             Assert.Equal("7.1", application.VBAVersion);
             Assert.Equal("ok", application.AppDiag);

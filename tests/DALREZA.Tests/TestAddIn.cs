@@ -1,6 +1,7 @@
 using System;
 using System.AddIn.Contract.Collections;
 using System.Collections.Generic;
+using Microsoft.VisualStudio.Tools.Applications;
 using SimulationHost;
 
 namespace DALREZA.Tests
@@ -20,11 +21,14 @@ namespace DALREZA.Tests
 
         public static TestAddIn Load(Host host) => (TestAddIn)host.LoadAddIn(typeof(TestAddIn));
 
-        /// <summary>Has the host hand hostObject to the add-in and returns what arrived.</summary>
-        public static T Hand<T>(Host host, object hostObject)
+        /// <summary>
+        /// Has the host hand hostObject to the add-in, by its class or else by the interface
+        /// given, and returns what arrived.
+        /// </summary>
+        public static T Hand<T>(Host host, object hostObject, Type byInterface = null)
         {
             TestAddIn addIn = Load(host);
-            host.CallAddIn(addIn, nameof(Receive), hostObject);
+            host.CallAddIn(addIn, nameof(Receive), byInterface == null ? hostObject : new RemoteObjectAdapter(byInterface, hostObject, host.Map));
             return (T)addIn.Received;
         }
 

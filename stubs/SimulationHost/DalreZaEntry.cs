@@ -1,0 +1,68 @@
+// Part of the simulation-host stand-in: the unit-op entry object that the host hands an add-in.
+using System;
+using System.IO;
+using DALREZA;
+
+namespace SimulationHost
+{
+    public class DalreZaEntry : IDALREZAEntry
+    {
+        private readonly Host host;
+
+        public DalreZaEntry(Host host)
+        {
+            this.host = host;
+        }
+
+        public string ProgPath { get; set; }
+
+        public string PoolPath { get; set; }
+
+        public object GetFlash() => throw new NotSupportedException();
+
+        public object GetStreamUnitConversion() => throw new NotSupportedException();
+
+        public object GetCurUnitOp() => throw new NotSupportedException();
+
+        public object GetEnthalpy() => throw new NotSupportedException();
+
+        public object GetKValues() => throw new NotSupportedException();
+
+        public object GetFlowsheet() => throw new NotSupportedException();
+
+        public object GetStreamInfo() => throw new NotSupportedException();
+
+        public object GetStreamProperty() => throw new NotSupportedException();
+
+        public object GetUnitOpInfo() => throw new NotSupportedException();
+
+        public object GetUnitOpSpecUnitConversion() => throw new NotSupportedException();
+
+        public object GetEngUnitConversion() => throw new NotSupportedException();
+
+        public object GetCompPPData() => throw new NotSupportedException();
+
+        public sbyte GetSaveWorkBookFlag() => this.host.Server.SaveWorkBookFlag;
+
+        /// <summary>The flag belongs to the loaded job, so it fails before a job is loaded.</summary>
+        public sbyte SetSaveWorkBookFlag(sbyte bSaveAfterRun)
+        {
+            if (this.host.Server.JobPath == null)
+            {
+                return (sbyte)VBServer.Failed;
+            }
+            this.host.Server.SaveWorkBookFlag = bSaveAfterRun;
+            return 0;
+        }
+
+        public string GetCurJobPath() => this.host.Server.JobPath;
+
+        public string GetCurJobName() => Path.GetFileName(this.host.Server.JobPath);
+
+        public string GetProgPath() => this.ProgPath;
+
+        public string GetWorkPath() => this.host.Server.WorkDir;
+
+        public string GetPoolPath() => this.PoolPath;
+    }
+}
