@@ -18,21 +18,21 @@ namespace SimulationHost
 
         public string PoolPath { get; set; }
 
-        public object GetFlash() => throw new NotSupportedException();
+        public object GetFlash() => this.host.Flash;
 
         public object GetStreamUnitConversion() => throw new NotSupportedException();
 
         public object GetCurUnitOp() => throw new NotSupportedException();
 
-        public object GetEnthalpy() => throw new NotSupportedException();
+        public object GetEnthalpy() => this.host.Enthalpy;
 
-        public object GetKValues() => throw new NotSupportedException();
+        public object GetKValues() => this.host.KValues;
 
         public object GetFlowsheet() => throw new NotSupportedException();
 
         public object GetStreamInfo() => throw new NotSupportedException();
 
-        public object GetStreamProperty() => throw new NotSupportedException();
+        public object GetStreamProperty() => this.host.StreamProperty;
 
         public object GetUnitOpInfo() => throw new NotSupportedException();
 

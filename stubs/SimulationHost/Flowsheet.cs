@@ -39,6 +39,17 @@ namespace SimulationHost
             return unitOp;
         }
 
+        /// <summary>The caller's per-component array; it must hold one entry per component.</summary>
+        public T[] PerComponent<T>(object array)
+        {
+            T[] values = (T[])array;
+            if (values.Length != this.Components.Count)
+            {
+                throw new ArgumentException("The array needs one entry for each of the " + this.Components.Count + " components.");
+            }
+            return values;
+        }
+
         public StreamData Stream(short streamID)
         {
             return this.Streams.FirstOrDefault(s => s.ID == streamID) ?? throw new ArgumentException("The flowsheet holds no stream " + streamID + ".");

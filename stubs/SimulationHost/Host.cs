@@ -28,6 +28,10 @@ namespace SimulationHost
             this.ServiceProvider = new ServiceProvider(this.ItemProvider);
             this.Server = new VBServer(this, Directory.GetCurrentDirectory());
             this.Entry = new DalreZaEntry(this);
+            this.Flash = new Flash(this.Flowsheet);
+            this.Enthalpy = new Enthalpy(this.Flowsheet);
+            this.KValues = new kValues(this.Flowsheet);
+            this.StreamProperty = new StreamProperty(this.Flowsheet);
         }
 
         public TypeInfrastructureManager Map { get; } = new TypeInfrastructureManager();
@@ -40,6 +44,14 @@ namespace SimulationHost
         public VBServer Server { get; }
 
         public DalreZaEntry Entry { get; }
+
+        public Flash Flash { get; }
+
+        public Enthalpy Enthalpy { get; }
+
+        public kValues KValues { get; }
+
+        public StreamProperty StreamProperty { get; }
 
         public ServiceProvider ServiceProvider { get; }
 

@@ -84,13 +84,13 @@ namespace SimulationHost
 
         public object GetStreamUnitConversion() => throw new NotSupportedException();
 
-        public object GetStreamProperty() => throw new NotSupportedException();
+        public object GetStreamProperty() => this.host.StreamProperty;
 
-        public object GetKValues() => throw new NotSupportedException();
+        public object GetKValues() => this.host.KValues;
 
-        public object GetEnthalpy() => throw new NotSupportedException();
+        public object GetEnthalpy() => this.host.Enthalpy;
 
-        public object GetFlash() => throw new NotSupportedException();
+        public object GetFlash() => this.host.Flash;
 
         public object GetEngUnitConversion() => throw new NotSupportedException();
 

@@ -3,6 +3,7 @@ using System.AddIn.Contract.Collections;
 using System.Collections.Generic;
 using Microsoft.VisualStudio.Tools.Applications;
 using SimulationHost;
+using Xunit;
 
 namespace DALREZA.Tests
 {
@@ -30,6 +31,26 @@ namespace DALREZA.Tests
             TestAddIn addIn = Load(host);
             host.CallAddIn(addIn, nameof(Receive), byInterface == null ? hostObject : new RemoteObjectAdapter(byInterface, hostObject, host.Map));
             return (T)addIn.Received;
+        }
+
+        /// <summary>
+        /// A host service as the add-in gets it: by interface, or else from the entry's Get… call,
+        /// as the class proxy.
+        /// </summary>
+        public static T Service<T>(Host host, bool byInterface, object hostService, Func<IDALREZAEntry, object> get)
+        {
+            T service = byInterface ? Hand<T>(host, hostService, typeof(T)) : (T)get(Hand<IDALREZAEntry>(host, host.Entry));
+            Assert.Equal(byInterface ? typeof(T).FullName + "Class" : "DALREZA." + hostService.GetType().Name, service.GetType().FullName);
+            return service;
+        }
+
+        /// <summary>A host whose flowsheet has components 1 (Water) and 2 (Methanol).</summary>
+        public static Host HostWithComponents()
+        {
+            Host host = new Host();
+            host.Flowsheet.AddComponent(1, "Water");
+            host.Flowsheet.AddComponent(2, "Methanol");
+            return host;
         }
 
         public void Receive(object handed) => this.Received = handed;
