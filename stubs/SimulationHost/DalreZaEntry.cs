@@ -20,7 +20,7 @@ namespace SimulationHost
 
         public object GetFlash() => this.host.Flash;
 
-        public object GetStreamUnitConversion() => throw new NotSupportedException();
+        public object GetStreamUnitConversion() => this.host.StreamUnitConversion;
 
         public object GetCurUnitOp() => throw new NotSupportedException();
 
@@ -28,9 +28,9 @@ namespace SimulationHost
 
         public object GetKValues() => this.host.KValues;
 
-        public object GetFlowsheet() => throw new NotSupportedException();
+        public object GetFlowsheet() => this.host.Flowsheet;
 
-        public object GetStreamInfo() => throw new NotSupportedException();
+        public object GetStreamInfo() => this.host.StreamInfo;
 
         public object GetStreamProperty() => this.host.StreamProperty;
 
@@ -38,7 +38,7 @@ namespace SimulationHost
 
         public object GetUnitOpSpecUnitConversion() => throw new NotSupportedException();
 
-        public object GetEngUnitConversion() => throw new NotSupportedException();
+        public object GetEngUnitConversion() => this.host.EngUnitConversion;
 
         public object GetCompPPData() => throw new NotSupportedException();
 

@@ -1,15 +1,24 @@
 // Part of the simulation-host stand-in: the host's one flowsheet in memory, which the caller sets
-// up through the plain public members.
+// up through the plain public members, and its topology service. Unit op 0 is none: a stream
+// from it is a feed, a stream to it a product.
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using DALREZA;
 
 namespace SimulationHost
 {
-    public class Flowsheet
+    public class Flowsheet : IFlowsheet
     {
         /// <summary>The length of every unit op's spec array.</summary>
         public const short SpecDimension = 8;
+
+        private readonly Host host;
+
+        public Flowsheet(Host host)
+        {
+            this.host = host;
+        }
 
         public List<ComponentData> Components { get; } = new List<ComponentData>();
 
@@ -17,9 +26,9 @@ namespace SimulationHost
 
         public List<UnitOpData> UnitOps { get; } = new List<UnitOpData>();
 
-        public ComponentData AddComponent(short id, string name)
+        public ComponentData AddComponent(short id, string name, float molecularWeight)
         {
-            ComponentData component = new ComponentData { ID = id, Name = name };
+            ComponentData component = new ComponentData { ID = id, Name = name, MolecularWeight = molecularWeight };
             this.Components.Add(component);
             return component;
         }
@@ -50,6 +59,11 @@ namespace SimulationHost
             return values;
         }
 
+        public ComponentData Component(short componentID)
+        {
+            return this.Components.FirstOrDefault(c => c.ID == componentID) ?? throw new ArgumentException("The flowsheet holds no component " + componentID + ".");
+        }
+
         public StreamData Stream(short streamID)
         {
             return this.Streams.FirstOrDefault(s => s.ID == streamID) ?? throw new ArgumentException("The flowsheet holds no stream " + streamID + ".");
@@ -58,6 +72,64 @@ namespace SimulationHost
         public UnitOpData UnitOp(short unitOpID)
         {
             return this.UnitOps.FirstOrDefault(u => u.ID == unitOpID) ?? throw new ArgumentException("The flowsheet holds no unit op " + unitOpID + ".");
+        }
+
+        /// <summary>Copies ids into the caller's array, which must have room for them.</summary>
+        private static short Fill(object idArray, IEnumerable<short> ids)
+        {
+            ids.ToArray().CopyTo((short[])idArray, 0);
+            return 0;
+        }
+
+        private IEnumerable<short> Inlets(short unitOpID) => this.Streams.Where(s => s.TargetID == this.UnitOp(unitOpID).ID).Select(s => s.ID);
+
+        private IEnumerable<short> Outlets(short unitOpID) => this.Streams.Where(s => s.SourceID == this.UnitOp(unitOpID).ID).Select(s => s.ID);
+
+        private IEnumerable<short> Feeds => this.Streams.Where(s => s.SourceID == 0).Select(s => s.ID);
+
+        private IEnumerable<short> Products => this.Streams.Where(s => s.TargetID == 0).Select(s => s.ID);
+
+        public short GetNoOfStreams() => (short)this.Streams.Count;
+
+        public short GetNoOfUnitOps() => (short)this.UnitOps.Count;
+
+        public short GetAllStreamIDs(object idArray) => Fill(idArray, this.Streams.Select(s => s.ID));
+
+        public short GetAllUnitOpIDs(object idArray) => Fill(idArray, this.UnitOps.Select(u => u.ID));
+
+        public short GetStreamCountsToUnitOp(short unitOpID, ref short nInlets, ref short nOutlets)
+        {
+            nInlets = (short)this.Inlets(unitOpID).Count();
+            nOutlets = (short)this.Outlets(unitOpID).Count();
+            return 0;
+        }
+
+        /// <summary>The inlets, then the outlets.</summary>
+        public short GetStreamIDsToUnitOp(short unitOpID, object idArray) => Fill(idArray, this.Inlets(unitOpID).Concat(this.Outlets(unitOpID)));
+
+        public short GetSourceAndTargetForStream(short streamID, ref short sourceID, ref short targetID)
+        {
+            StreamData stream = this.Stream(streamID);
+            (sourceID, targetID) = (stream.SourceID, stream.TargetID);
+            return 0;
+        }
+
+        public short GetNoOfFeedStreams() => (short)this.Feeds.Count();
+
+        public short GetNoOfProductStreams() => (short)this.Products.Count();
+
+        public short GetFeedStreamIDs(object idArray) => Fill(idArray, this.Feeds);
+
+        public short GetProductStreamIDs(object idArray) => Fill(idArray, this.Products);
+
+        public short GetInletStreamIDsToUnitOp(short unitOpID, object idInlets) => Fill(idInlets, this.Inlets(unitOpID));
+
+        public short GetOutletStreamIDsToUnitOp(short unitOpID, object idOutlets) => Fill(idOutlets, this.Outlets(unitOpID));
+
+        public short GetDynamicTime(ref float dynTime, ref string timeUnit)
+        {
+            (dynTime, timeUnit) = (this.host.Server.TimeInMinute, "min");
+            return 0;
         }
     }
 }

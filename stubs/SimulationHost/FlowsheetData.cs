@@ -9,6 +9,8 @@ namespace SimulationHost
 
         public string Name { get; set; }
 
+        public float MolecularWeight { get; set; }
+
         public bool IsSolid { get; set; }
 
         /// <summary>Property data by property ID, as last put; saved on SaveUserCompData.</summary>

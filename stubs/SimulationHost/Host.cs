@@ -26,19 +26,22 @@ namespace SimulationHost
             this.Map.TypeToCanonicalNameMap.Add(typeof(HostApplication), "DALREZA, DALREZA.Application");
             this.ItemProvider = new ItemProvider(this);
             this.ServiceProvider = new ServiceProvider(this.ItemProvider);
+            this.Flowsheet = new Flowsheet(this);
             this.Server = new VBServer(this, Directory.GetCurrentDirectory());
             this.Entry = new DalreZaEntry(this);
             this.Flash = new Flash(this.Flowsheet);
             this.Enthalpy = new Enthalpy(this.Flowsheet);
             this.KValues = new kValues(this.Flowsheet);
             this.StreamProperty = new StreamProperty(this.Flowsheet);
+            this.StreamInfo = new StreamInfo(this);
+            this.StreamUnitConversion = new StreamUnitConversion(this.Flowsheet);
         }
 
         public TypeInfrastructureManager Map { get; } = new TypeInfrastructureManager();
 
         public HostApplication Application { get; } = new HostApplication();
 
-        public Flowsheet Flowsheet { get; } = new Flowsheet();
+        public Flowsheet Flowsheet { get; }
 
         /// <summary>The job server; its work folder starts as the current directory.</summary>
         public VBServer Server { get; }
@@ -52,6 +55,12 @@ namespace SimulationHost
         public kValues KValues { get; }
 
         public StreamProperty StreamProperty { get; }
+
+        public StreamInfo StreamInfo { get; }
+
+        public StreamUnitConversion StreamUnitConversion { get; }
+
+        public EngUnitConversion EngUnitConversion { get; } = new EngUnitConversion();
 
         public ServiceProvider ServiceProvider { get; }
 

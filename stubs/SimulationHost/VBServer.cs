@@ -74,15 +74,15 @@ namespace SimulationHost
             return (sbyte)this.SSRunAllUnits();
         }
 
-        public object GetFlowsheet() => throw new NotSupportedException();
+        public object GetFlowsheet() => this.host.Flowsheet;
 
         public object GetUnitOpInfo() => throw new NotSupportedException();
 
         public object GetUnitOpSpecUnitConversion() => throw new NotSupportedException();
 
-        public object GetStreamInfo() => throw new NotSupportedException();
+        public object GetStreamInfo() => this.host.StreamInfo;
 
-        public object GetStreamUnitConversion() => throw new NotSupportedException();
+        public object GetStreamUnitConversion() => this.host.StreamUnitConversion;
 
         public object GetStreamProperty() => this.host.StreamProperty;
 
@@ -92,7 +92,7 @@ namespace SimulationHost
 
         public object GetFlash() => this.host.Flash;
 
-        public object GetEngUnitConversion() => throw new NotSupportedException();
+        public object GetEngUnitConversion() => this.host.EngUnitConversion;
 
         public object GetCompPPData() => throw new NotSupportedException();
 

@@ -48,8 +48,8 @@ namespace DALREZA.Tests
         public static Host HostWithComponents()
         {
             Host host = new Host();
-            host.Flowsheet.AddComponent(1, "Water");
-            host.Flowsheet.AddComponent(2, "Methanol");
+            host.Flowsheet.AddComponent(1, "Water", 18);
+            host.Flowsheet.AddComponent(2, "Methanol", 32);
             return host;
         }
 
