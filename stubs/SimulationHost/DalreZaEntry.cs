@@ -1,5 +1,4 @@
 // Part of the simulation-host stand-in: the unit-op entry object that the host hands an add-in.
-using System;
 using System.IO;
 using DALREZA;
 
@@ -22,7 +21,7 @@ namespace SimulationHost
 
         public object GetStreamUnitConversion() => this.host.StreamUnitConversion;
 
-        public object GetCurUnitOp() => throw new NotSupportedException();
+        public object GetCurUnitOp() => this.host.CurUnitOp;
 
         public object GetEnthalpy() => this.host.Enthalpy;
 
@@ -34,13 +33,13 @@ namespace SimulationHost
 
         public object GetStreamProperty() => this.host.StreamProperty;
 
-        public object GetUnitOpInfo() => throw new NotSupportedException();
+        public object GetUnitOpInfo() => this.host.UnitOpInfo;
 
-        public object GetUnitOpSpecUnitConversion() => throw new NotSupportedException();
+        public object GetUnitOpSpecUnitConversion() => this.host.UnitOpSpecUnitConversion;
 
         public object GetEngUnitConversion() => this.host.EngUnitConversion;
 
-        public object GetCompPPData() => throw new NotSupportedException();
+        public object GetCompPPData() => this.host.CompPPData;
 
         public sbyte GetSaveWorkBookFlag() => this.host.Server.SaveWorkBookFlag;
 

@@ -10,8 +10,10 @@ namespace SimulationHost
 {
     public class Flowsheet : IFlowsheet
     {
-        /// <summary>The length of every unit op's spec array.</summary>
-        public const short SpecDimension = 8;
+        /// <summary>The name and engineering unit ID of each spec entry, the same for every unit op.</summary>
+        public static readonly (string Name, short EngUnitID)[] SpecLayout = { ("Temperature", 1), ("Pressure", 2), ("Heat duty", 3), ("Flow rate", 4), ("Parameter 5", 0), ("Parameter 6", 0) };
+
+        public static readonly short SpecDimension = (short)SpecLayout.Length;
 
         private readonly Host host;
 
@@ -81,9 +83,9 @@ namespace SimulationHost
             return 0;
         }
 
-        private IEnumerable<short> Inlets(short unitOpID) => this.Streams.Where(s => s.TargetID == this.UnitOp(unitOpID).ID).Select(s => s.ID);
+        public short[] InletIDs(short unitOpID) => this.Streams.Where(s => s.TargetID == this.UnitOp(unitOpID).ID).Select(s => s.ID).ToArray();
 
-        private IEnumerable<short> Outlets(short unitOpID) => this.Streams.Where(s => s.SourceID == this.UnitOp(unitOpID).ID).Select(s => s.ID);
+        public short[] OutletIDs(short unitOpID) => this.Streams.Where(s => s.SourceID == this.UnitOp(unitOpID).ID).Select(s => s.ID).ToArray();
 
         private IEnumerable<short> Feeds => this.Streams.Where(s => s.SourceID == 0).Select(s => s.ID);
 
@@ -99,13 +101,13 @@ namespace SimulationHost
 
         public short GetStreamCountsToUnitOp(short unitOpID, ref short nInlets, ref short nOutlets)
         {
-            nInlets = (short)this.Inlets(unitOpID).Count();
-            nOutlets = (short)this.Outlets(unitOpID).Count();
+            nInlets = (short)this.InletIDs(unitOpID).Length;
+            nOutlets = (short)this.OutletIDs(unitOpID).Length;
             return 0;
         }
 
         /// <summary>The inlets, then the outlets.</summary>
-        public short GetStreamIDsToUnitOp(short unitOpID, object idArray) => Fill(idArray, this.Inlets(unitOpID).Concat(this.Outlets(unitOpID)));
+        public short GetStreamIDsToUnitOp(short unitOpID, object idArray) => Fill(idArray, this.InletIDs(unitOpID).Concat(this.OutletIDs(unitOpID)));
 
         public short GetSourceAndTargetForStream(short streamID, ref short sourceID, ref short targetID)
         {
@@ -122,9 +124,9 @@ namespace SimulationHost
 
         public short GetProductStreamIDs(object idArray) => Fill(idArray, this.Products);
 
-        public short GetInletStreamIDsToUnitOp(short unitOpID, object idInlets) => Fill(idInlets, this.Inlets(unitOpID));
+        public short GetInletStreamIDsToUnitOp(short unitOpID, object idInlets) => Fill(idInlets, this.InletIDs(unitOpID));
 
-        public short GetOutletStreamIDsToUnitOp(short unitOpID, object idOutlets) => Fill(idOutlets, this.Outlets(unitOpID));
+        public short GetOutletStreamIDsToUnitOp(short unitOpID, object idOutlets) => Fill(idOutlets, this.OutletIDs(unitOpID));
 
         public short GetDynamicTime(ref float dynTime, ref string timeUnit)
         {

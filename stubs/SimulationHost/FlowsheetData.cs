@@ -12,11 +12,6 @@ namespace SimulationHost
         public float MolecularWeight { get; set; }
 
         public bool IsSolid { get; set; }
-
-        /// <summary>Property data by property ID, as last put; saved on SaveUserCompData.</summary>
-        public Dictionary<short, float[]> PropertyData { get; } = new Dictionary<short, float[]>();
-
-        public Dictionary<short, float[]> SavedPropertyData { get; } = new Dictionary<short, float[]>();
     }
 
     /// <summary>A stream: internal units (R, psia, Btu/hr, lbmol/hr); unit op 0 is none.</summary>
@@ -50,6 +45,7 @@ namespace SimulationHost
         public Dictionary<short, float[][]> ParticleSizes { get; } = new Dictionary<short, float[][]>();
     }
 
+    /// <summary>A unit op; its parameters are its spec entries, parameter n at index n - 1.</summary>
     public class UnitOpData
     {
         public short ID { get; set; }
@@ -60,8 +56,38 @@ namespace SimulationHost
 
         public float[] Spec { get; set; }
 
-        public Dictionary<short, float> Parameters { get; } = new Dictionary<short, float>();
-
         public Dictionary<short, float> OTSParameters { get; } = new Dictionary<short, float>();
+
+        /// <summary>Column stages, stage 1 first.</summary>
+        public List<StageData> Stages { get; } = new List<StageData>();
+
+        /// <summary>Reaction parameters by reaction number, parameter ID and component index.</summary>
+        public Dictionary<(short, short, short), float> KineticParameters { get; } = new Dictionary<(short, short, short), float>();
+
+        public Dictionary<(short, short, short), float> EquilibriumParameters { get; } = new Dictionary<(short, short, short), float>();
+
+        public double TubeFouling { get; set; }
+
+        public double ShellFouling { get; set; }
+
+        public short RunTimeErrorCode { get; set; }
+
+        public string RunTimeErrorText { get; set; }
+    }
+
+    /// <summary>One column stage, from sizing and the last run.</summary>
+    public class StageData
+    {
+        public float TempR { get; set; }
+
+        public float PresPsia { get; set; }
+
+        public float HoldupLbmol { get; set; }
+
+        public float FloodPercent { get; set; }
+
+        public float[] VaporFlows { get; set; }
+
+        public float[] LiquidFlows { get; set; }
     }
 }

@@ -35,6 +35,10 @@ namespace SimulationHost
             this.StreamProperty = new StreamProperty(this.Flowsheet);
             this.StreamInfo = new StreamInfo(this);
             this.StreamUnitConversion = new StreamUnitConversion(this.Flowsheet);
+            this.UnitOpInfo = new UnitOpInfo(this.Flowsheet);
+            this.UnitOpSpecUnitConversion = new UnitOpSpecUnitConversion(this.Flowsheet);
+            this.CompPPData = new CompPPData(this.Flowsheet);
+            this.CurUnitOp = new CurUnitOp(this);
         }
 
         public TypeInfrastructureManager Map { get; } = new TypeInfrastructureManager();
@@ -61,6 +65,16 @@ namespace SimulationHost
         public StreamUnitConversion StreamUnitConversion { get; }
 
         public EngUnitConversion EngUnitConversion { get; } = new EngUnitConversion();
+
+        public UnitOpInfo UnitOpInfo { get; }
+
+        public UnitOpSpecUnitConversion UnitOpSpecUnitConversion { get; }
+
+        public CompPPData CompPPData { get; }
+
+        public CurUnitOp CurUnitOp { get; }
+
+        public ThermoModel ThermoModel { get; } = new ThermoModel();
 
         public ServiceProvider ServiceProvider { get; }
 

@@ -76,9 +76,9 @@ namespace SimulationHost
 
         public object GetFlowsheet() => this.host.Flowsheet;
 
-        public object GetUnitOpInfo() => throw new NotSupportedException();
+        public object GetUnitOpInfo() => this.host.UnitOpInfo;
 
-        public object GetUnitOpSpecUnitConversion() => throw new NotSupportedException();
+        public object GetUnitOpSpecUnitConversion() => this.host.UnitOpSpecUnitConversion;
 
         public object GetStreamInfo() => this.host.StreamInfo;
 
@@ -94,7 +94,7 @@ namespace SimulationHost
 
         public object GetEngUnitConversion() => this.host.EngUnitConversion;
 
-        public object GetCompPPData() => throw new NotSupportedException();
+        public object GetCompPPData() => this.host.CompPPData;
 
         public string GetWorkDir() => this.WorkDir;
 

@@ -10,7 +10,7 @@ namespace DALREZA.Tests
         private static readonly object[] UserUnitLabels = { "F", "psia", "Btu/hr", "lbmol/hr", "lb/hr", "ft3/hr", "scf/hr", "lbmol/hr", "mole" };
 
         /// <summary>Feeds 1 and 2 into mixer 1, stream 3 from it into flash 2, products 4 and 5 out of that.</summary>
-        private static Host HostWithFlowsheet()
+        internal static Host HostWithFlowsheet()
         {
             Host host = TestAddIn.HostWithComponents();
             host.Flowsheet.AddUnitOp(1, "Mixer", "MIXE");
