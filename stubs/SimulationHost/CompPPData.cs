@@ -53,9 +53,10 @@ namespace SimulationHost
 
         public short SaveUserCompData(short compPos)
         {
+            short position = this.Position(compPos);
             foreach (KeyValuePair<(short, short), float[]> data in this.Data)
             {
-                if (data.Key.Item1 == this.Position(compPos))
+                if (data.Key.Item1 == position)
                 {
                     this.SavedData[data.Key] = data.Value;
                 }
