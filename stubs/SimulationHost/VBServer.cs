@@ -51,6 +51,8 @@ namespace SimulationHost
 
         public void AddRunTimeMessage(string message) => this.runTimeMessages.Add(message);
 
+        private bool HoldsUnitOp(short unitOpID) => this.host.Flowsheet.UnitOps.Any(u => u.ID == unitOpID);
+
         private string JobFolder(string jobName) => Path.Combine(this.WorkDir, jobName);
 
         public sbyte LoadJob(ref string bstrJobPath)
@@ -129,7 +131,7 @@ namespace SimulationHost
         public short SSRunSelectedUnits(object unitIDs)
         {
             short[] ids = (short[])unitIDs;
-            if (ids.Any(id => this.host.Flowsheet.UnitOps.All(u => u.ID != id)))
+            if (!ids.All(this.HoldsUnitOp))
             {
                 return Failed;
             }
@@ -199,7 +201,7 @@ namespace SimulationHost
 
         public short EditUnitOpPar(short unitOpID)
         {
-            if (this.host.Flowsheet.UnitOps.All(u => u.ID != unitOpID))
+            if (!this.HoldsUnitOp(unitOpID))
             {
                 return Failed;
             }
