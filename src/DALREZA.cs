@@ -30,14 +30,14 @@ namespace DALREZA
 					this.remoteType = value;
 					// The supplied type is kept only when its full name matches the interface
 					// exactly, compared ordinally so culture cannot affect the result. Any other
-					// type is narrowed to its interface of the named class name, and every later
+					// type is narrowed to its interface of that name, and every later
 					// member lookup runs against that interface type.
 					if ((string.CompareOrdinal(this.remoteType.FullName, "DALREZA.IDualDocument") != 0))
 					{
 						// Type.GetInterface returns null when no interface of that name is
 						// implemented. The field would then be null, and each member's first
 						// lookup dereferences it.
-						this.remoteType = this.remoteType.GetInterface("DALREZA.IDualDocumentClass");
+						this.remoteType = this.remoteType.GetInterface("DALREZA.IDualDocument");
 					}
 				}
 			}
@@ -221,7 +221,7 @@ namespace DALREZA
 					// the same way as the document type above.
 					if ((string.CompareOrdinal(this.remoteType.FullName, "DALREZA.IDALREZAEntry") != 0))
 					{
-						this.remoteType = this.remoteType.GetInterface("DALREZA.IDALREZAEntryClass");
+						this.remoteType = this.remoteType.GetInterface("DALREZA.IDALREZAEntry");
 					}
 				}
 			}
@@ -577,7 +577,7 @@ namespace DALREZA
 					// any other name is narrowed to the named interface.
 					if ((string.CompareOrdinal(this.remoteType.FullName, "DALREZA.IDualApplication") != 0))
 					{
-						this.remoteType = this.remoteType.GetInterface("DALREZA.IDualApplicationClass");
+						this.remoteType = this.remoteType.GetInterface("DALREZA.IDualApplication");
 					}
 				}
 			}

@@ -40,7 +40,7 @@ namespace DALREZA {
                     // named interface on it. When that interface is absent, GetInterface returns
                     // null and every later method lookup fails.
                     if ((string.CompareOrdinal(this.remoteType.FullName, "DALREZA.ICompPPData") != 0)) {
-                        this.remoteType = this.remoteType.GetInterface("DALREZA.ICompPPDataClass");
+                        this.remoteType = this.remoteType.GetInterface("DALREZA.ICompPPData");
                     }
                 }
             }
@@ -260,7 +260,7 @@ namespace DALREZA {
                     // interface is narrowed to the named interface, and a missing interface leaves
                     // the remote type null.
                     if ((string.CompareOrdinal(this.remoteType.FullName, "DALREZA.ILDensMixing") != 0)) {
-                        this.remoteType = this.remoteType.GetInterface("DALREZA.ILDensMixingClass");
+                        this.remoteType = this.remoteType.GetInterface("DALREZA.ILDensMixing");
                     }
                 }
             }
@@ -328,7 +328,7 @@ namespace DALREZA {
                     // such interface exists, the remote type becomes null and both conversion
                     // lookups fail.
                     if ((string.CompareOrdinal(this.remoteType.FullName, "DALREZA.IEngUnitConversion") != 0)) {
-                        this.remoteType = this.remoteType.GetInterface("DALREZA.IEngUnitConversionClass");
+                        this.remoteType = this.remoteType.GetInterface("DALREZA.IEngUnitConversion");
                     }
                 }
             }

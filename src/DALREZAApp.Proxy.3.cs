@@ -90,7 +90,7 @@ namespace DALREZA
                     // null and the first method call will fail.
                     if ((string.CompareOrdinal(this.remoteType.FullName, "DALREZA.IStreamInfo") != 0))
                     {
-                        this.remoteType = this.remoteType.GetInterface("DALREZA.IStreamInfoClass");
+                        this.remoteType = this.remoteType.GetInterface("DALREZA.IStreamInfo");
                     }
                 }
             }

@@ -49,7 +49,7 @@ namespace DALREZA
                         // against the interface it implements under this name, and a type lacking
                         // that interface leaves remoteType null, so every later GetMethod call
                         // throws NullReferenceException.
-                        this.remoteType = this.remoteType.GetInterface("DALREZA.IKValuesClass");
+                        this.remoteType = this.remoteType.GetInterface("DALREZA.IKValues");
                     }
                 }
             }
@@ -257,7 +257,7 @@ namespace DALREZA
                         // This falls back to the named interface when the runtime type is not the
                         // interface itself; a null result makes every later call fail with
                         // NullReferenceException.
-                        this.remoteType = this.remoteType.GetInterface("DALREZA.IStreamPropertyClass");
+                        this.remoteType = this.remoteType.GetInterface("DALREZA.IStreamProperty");
                     }
                 }
             }
@@ -403,7 +403,7 @@ namespace DALREZA
                     // The interface names compared here are exact, ordinal and case-sensitive.
                     if ((string.CompareOrdinal(this.remoteType.FullName, "DALREZA.IElecLDensMixing") != 0))
                     {
-                        this.remoteType = this.remoteType.GetInterface("DALREZA.IElecLDensMixingClass");
+                        this.remoteType = this.remoteType.GetInterface("DALREZA.IElecLDensMixing");
                     }
                 }
             }
@@ -480,7 +480,7 @@ namespace DALREZA
                     // the GetInterface path.
                     if ((string.CompareOrdinal(this.remoteType.FullName, "DALREZA.ILViscMixing") != 0))
                     {
-                        this.remoteType = this.remoteType.GetInterface("DALREZA.ILViscMixingClass");
+                        this.remoteType = this.remoteType.GetInterface("DALREZA.ILViscMixing");
                     }
                 }
             }

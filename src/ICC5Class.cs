@@ -25,7 +25,7 @@ namespace DALREZA
                     if ((string.CompareOrdinal(this.remoteType.FullName, "DALREZA.ICC5") != 0))
                     {
                         // Change remote type to interface, since could be class
-                        this.remoteType = this.remoteType.GetInterface("DALREZA.ICC5Class");
+                        this.remoteType = this.remoteType.GetInterface("DALREZA.ICC5");
                     }
                 }
             }

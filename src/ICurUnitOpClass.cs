@@ -46,7 +46,7 @@ namespace DALREZA {
                     // If the remote type is not the interface itself, the interface is found by
                     // name. The setter ignores any later assignment.
                     if ((string.CompareOrdinal(remoteType.FullName, "DALREZA.ICurUnitOp") != 0)) {
-                        remoteType = remoteType.GetInterface("DALREZA.ICurUnitOpClass");
+                        remoteType = remoteType.GetInterface("DALREZA.ICurUnitOp");
                     }
                 }
             }

@@ -86,7 +86,7 @@ namespace DALREZA
                     // name on it. Type.GetInterface returns null if no such interface exists, and
                     // the field then stays null.
                     if ((string.CompareOrdinal(this.remoteType.FullName, "DALREZA.IDALREZAVBServer") != 0)) {
-                        this.remoteType = this.remoteType.GetInterface("DALREZA.IDALREZAVBServerClass");
+                        this.remoteType = this.remoteType.GetInterface("DALREZA.IDALREZAVBServer");
                     }
                 }
             }

@@ -20,7 +20,7 @@ namespace DALREZA {
                     if ((string.CompareOrdinal(remoteType.FullName, "DALREZA.IElecLViscMixing") != 0)) {
                         // GetInterface returns null when the name does not match, which leaves
                         // RemoteType null.
-                        remoteType = remoteType.GetInterface("DALREZA.IElecLViscMixingClass");
+                        remoteType = remoteType.GetInterface("DALREZA.IElecLViscMixing");
                     }
                 }
             }

@@ -29,7 +29,7 @@ namespace DALREZA {
                     // If the remote type is not the interface itself, the interface is found by
                     // name. A null result makes every later call fail.
                     if ((string.CompareOrdinal(remoteType.FullName, "DALREZA.IEnthalpy") != 0)) {
-                        remoteType = remoteType.GetInterface("DALREZA.IEnthalpyClass");
+                        remoteType = remoteType.GetInterface("DALREZA.IEnthalpy");
                     }
                 }
             }

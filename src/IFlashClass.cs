@@ -60,7 +60,7 @@ namespace DALREZA
                     if ((string.CompareOrdinal(this.remoteType.FullName, "DALREZA.IFlash") != 0))
                     {
                         // Change remote type to interface, since could be class
-                        this.remoteType = this.remoteType.GetInterface("DALREZA.IFlashClass");
+                        this.remoteType = this.remoteType.GetInterface("DALREZA.IFlash");
                     }
                 }
             }

@@ -61,7 +61,7 @@ namespace  DALREZA {
                     // When the type's full name is not the interface name, the interface with the
                     // name below is looked up on it and used instead for all method lookups.
                     if ((string.CompareOrdinal(this.remoteType.FullName, "DALREZA.IFlowsheet") != 0)) {
-                        this.remoteType = this.remoteType.GetInterface("DALREZA.IFlowsheetClass");
+                        this.remoteType = this.remoteType.GetInterface("DALREZA.IFlowsheet");
                     }
                 }
             }

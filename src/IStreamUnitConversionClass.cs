@@ -41,7 +41,7 @@ namespace DALREZA
                     if ((string.CompareOrdinal(this.remoteType.FullName, "DALREZA.IStreamUnitConversion") != 0))
                     {
                         // Change remote type to interface, since could be class
-                        this.remoteType = this.remoteType.GetInterface("DALREZA.IStreamUnitConversionClass");
+                        this.remoteType = this.remoteType.GetInterface("DALREZA.IStreamUnitConversion");
                     }
                 }
             }

@@ -90,11 +90,11 @@ namespace DALREZA {
                 if ((this.remoteType == null)) {
                     this.remoteType = value;
                     // Any type whose full name is not exactly the interface name is replaced by
-                    // its DALREZA.IUnitOpInfoClass interface. If the type has no such interface,
+                    // its DALREZA.IUnitOpInfo interface. If the type has no such interface,
                     // GetInterface returns null. The field then stays null, and every later
                     // GetMethod call on it fails.
                     if ((string.CompareOrdinal(this.remoteType.FullName, "DALREZA.IUnitOpInfo") != 0)) {
-                        this.remoteType = this.remoteType.GetInterface("DALREZA.IUnitOpInfoClass");
+                        this.remoteType = this.remoteType.GetInterface("DALREZA.IUnitOpInfo");
                     }
                 }
             }

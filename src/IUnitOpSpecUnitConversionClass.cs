@@ -36,7 +36,7 @@ namespace DALREZA {
                     // by name on it. GetInterface returns null when no such interface exists, and
                     // every later method lookup would then fail with a NullReferenceException.
                     if ((string.CompareOrdinal(remoteType.FullName, "DALREZA.IUnitOpSpecUnitConversion") != 0)) {
-                        remoteType = remoteType.GetInterface("DALREZA.IUnitOpSpecUnitConversionClass");
+                        remoteType = remoteType.GetInterface("DALREZA.IUnitOpSpecUnitConversion");
                     }
                 }
             }

@@ -51,6 +51,13 @@ namespace Microsoft.VisualStudio.Tools.Applications
 
         public override string FullName => this.fullName;
 
+        /// <summary>An interface of the host object's type, as a remote type of its own name.</summary>
+        public override Type GetInterface(string name, bool ignoreCase)
+        {
+            Type found = base.GetInterface(name, ignoreCase);
+            return found == null ? null : new RemoteType(found, found.FullName, this.typeInfrastructureManager);
+        }
+
         protected override MethodInfo GetMethodImpl(string name, BindingFlags bindingAttr, Binder binder, CallingConventions callConvention, Type[] types, ParameterModifier[] modifiers)
         {
             MethodInfo method = base.GetMethodImpl(name, bindingAttr, binder, callConvention, types, modifiers);

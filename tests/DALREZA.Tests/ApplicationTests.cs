@@ -1,4 +1,7 @@
 using System;
+using System.Linq;
+using System.Reflection;
+using Microsoft.VisualStudio.Tools.Applications;
 using Microsoft.VisualStudio.Tools.Applications.Contract;
 using SimulationHost;
 using Xunit;
@@ -71,6 +74,24 @@ namespace DALREZA.Tests
             Application parent = Assert.IsType<Application>(application.Parent);
             Assert.Same(parent, application.Application);
             Assert.Equal("Host", parent.Name);
+        }
+
+        [Fact]
+        public void InterfaceProxyOverAHostClassTakesTheInterfaceAsItsRemoteType()
+        {
+            Host host = TestAddIn.HostWithComponents();
+            host.Map.TypeToCanonicalNameMap.Add(typeof(ThermoModel), "DALREZA, DALREZA.ThermoModel");
+            object[] hostObjects = typeof(Host).GetProperties().Select(p => p.GetValue(host)).Append(new SimulationHost.Document(host.Application, "Case1")).ToArray();
+            foreach (Type proxyClass in typeof(Application).Assembly.GetTypes().Where(t => t.Name.StartsWith("I") && t.Name.EndsWith("Class")))
+            {
+                Type hostInterface = proxyClass.GetInterface(proxyClass.FullName.Substring(0, proxyClass.FullName.Length - "Class".Length));
+                object hostObject = hostObjects.First(o => hostInterface.IsInstanceOfType(o));
+                object proxy = Activator.CreateInstance(proxyClass, new RemoteObjectAdapter(hostObject.GetType(), hostObject, host.Map), host.Map);
+                Type remoteType = (Type)proxyClass.GetProperty("RemoteType", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(proxy);
+                Assert.Equal(hostInterface.FullName, remoteType?.FullName);
+            }
+            IFlash flash = new IFlashClass(new RemoteObjectAdapter(host.Flash.GetType(), host.Flash, host.Map), host.Map);
+            Assert.Equal(2, flash.GetNoOfComponents());
         }
     }
 }
