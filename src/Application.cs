@@ -200,56 +200,56 @@ namespace DALREZA {
         /// </summary>
         public IDualApplication Parent {
             get {
-                System.Object[] dynamic_system_attribute_array_object_ = new System.Object[0];
+                System.Object[] args = new System.Object[0];
                 if ((__vstaCacheParent1 == null)) {
                     __vstaCacheParent1 = this.remoteType.GetProperty("Parent", (System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.GetProperty)), null, typeof(IDualApplication), new System.Type[0], null);
                 }
-                IDualApplication dynamic_system_attribute_return_vsto_value_ = ((DALREZA.IDualApplication)((System.Reflection.PropertyInfo)(__vstaCacheParent1)).GetValue(this, dynamic_system_attribute_array_object_));
-                return dynamic_system_attribute_return_vsto_value_;
+                IDualApplication value = ((DALREZA.IDualApplication)((System.Reflection.PropertyInfo)(__vstaCacheParent1)).GetValue(this, args));
+                return value;
             }
         }
         
         public string Name {
             get {
-                System.Object[] dynamic_system_attribute_array_object_ = new System.Object[0];
+                System.Object[] args = new System.Object[0];
                 if ((__vstaCacheName2 == null)) {
                     __vstaCacheName2 = this.remoteType.GetProperty("Name", (System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.GetProperty)), null, typeof(string), new System.Type[0], null);
                 }
-                string dynamic_system_attribute_return_vsto_value_ = ((string)((System.Reflection.PropertyInfo)(__vstaCacheName2)).GetValue(this, dynamic_system_attribute_array_object_));
-                return dynamic_system_attribute_return_vsto_value_;
+                string value = ((string)((System.Reflection.PropertyInfo)(__vstaCacheName2)).GetValue(this, args));
+                return value;
             }
         }
         
         public string VBAVersion {
             get {
-                System.Object[] dynamic_system_attribute_array_object_ = new System.Object[0];
+                System.Object[] args = new System.Object[0];
                 if ((__vstaCacheVBAVersion3 == null)) {
                     __vstaCacheVBAVersion3 = this.remoteType.GetProperty("VBAVersion", (System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.GetProperty)), null, typeof(string), new System.Type[0], null);
                 }
-                string dynamic_system_attribute_return_vsto_value_ = ((string)((System.Reflection.PropertyInfo)(__vstaCacheVBAVersion3)).GetValue(this, dynamic_system_attribute_array_object_));
-                return dynamic_system_attribute_return_vsto_value_;
+                string value = ((string)((System.Reflection.PropertyInfo)(__vstaCacheVBAVersion3)).GetValue(this, args));
+                return value;
             }
         }
         
         public object VBE {
             get {
-                System.Object[] dynamic_system_attribute_array_object_ = new System.Object[0];
+                System.Object[] args = new System.Object[0];
                 if ((__vstaCacheVBE4 == null)) {
                     __vstaCacheVBE4 = this.remoteType.GetProperty("VBE", (System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.GetProperty)), null, typeof(object), new System.Type[0], null);
                 }
-                object dynamic_system_attribute_return_vsto_value_ = ((object)((System.Reflection.PropertyInfo)(__vstaCacheVBE4)).GetValue(this, dynamic_system_attribute_array_object_));
-                return dynamic_system_attribute_return_vsto_value_;
+                object value = ((object)((System.Reflection.PropertyInfo)(__vstaCacheVBE4)).GetValue(this, args));
+                return value;
             }
         }
         
         public string AppDiag {
             get {
-                System.Object[] dynamic_system_attribute_array_object_ = new System.Object[0];
+                System.Object[] args = new System.Object[0];
                 if ((__vstaCacheAppDiag5 == null)) {
                     __vstaCacheAppDiag5 = this.remoteType.GetProperty("AppDiag", (System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.GetProperty)), null, typeof(string), new System.Type[0], null);
                 }
-                string dynamic_system_attribute_return_vsto_value_ = ((string)((System.Reflection.PropertyInfo)(__vstaCacheAppDiag5)).GetValue(this, dynamic_system_attribute_array_object_));
-                return dynamic_system_attribute_return_vsto_value_;
+                string value = ((string)((System.Reflection.PropertyInfo)(__vstaCacheAppDiag5)).GetValue(this, args));
+                return value;
             }
         }
         

@@ -15,14 +15,14 @@ namespace DALREZA {
 
         public IDualApplication Application {
             get {
-                System.Object[] dynamic_system_attribute_array_object_ = new System.Object[0];
+                System.Object[] args = new System.Object[0];
                 if ((__vstaCacheApplication0 == null)) {
                     // remoteType must already be set, since a null type here throws. It is set by
                     // the derived constructors before any property read.
                     __vstaCacheApplication0 = this.remoteType.GetProperty("Application", (System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.GetProperty)), null, typeof(IDualApplication), new System.Type[0], null);
                 }
-                IDualApplication dynamic_system_attribute_return_vsto_value_ = ((DALREZA.IDualApplication)((System.Reflection.PropertyInfo)(__vstaCacheApplication0)).GetValue(this, dynamic_system_attribute_array_object_));
-                return dynamic_system_attribute_return_vsto_value_;
+                IDualApplication value = ((DALREZA.IDualApplication)((System.Reflection.PropertyInfo)(__vstaCacheApplication0)).GetValue(this, args));
+                return value;
             }
         }
         
