@@ -96,7 +96,7 @@ namespace DALREZA
         /// </summary>
         public short GetDataInInternalUnit(short compPos, short compPPID, ref float value)
         {
-            object[] virtualInvokeParameters1 = new object[] {
+            object[] virtualInvokeParameters = new object[] {
                     compPos,
                     compPPID,
                     value};
@@ -111,21 +111,21 @@ namespace DALREZA
             }
             // Unboxing to short needs the returned object to be a boxed short exactly; any other
             // integer type throws InvalidCastException.
-            short result = ((short)(((MethodInfo)(this.__vstaCacheGetDataInInternalUnit0)).Invoke(this, virtualInvokeParameters1)));
+            short result = ((short)(((MethodInfo)(this.__vstaCacheGetDataInInternalUnit0)).Invoke(this, virtualInvokeParameters)));
             // Reflection writes a by-ref result back into the argument array, not into the
             // caller's variable, so slot 2 has to be read after Invoke to fill value.
-            value = ((float)(virtualInvokeParameters1[2]));
+            value = ((float)(virtualInvokeParameters[2]));
             return result;
         }
         
         public short GetNoComponents()
         {
-            object[] virtualInvokeParameters2 = new object[0];
+            object[] virtualInvokeParameters = new object[0];
             if ((this.__vstaCacheGetNoComponents1 == null))
             {
                 this.__vstaCacheGetNoComponents1 = this.remoteType.GetMethod("GetNoComponents", (BindingFlags.Public | (BindingFlags.Instance | BindingFlags.InvokeMethod)), null, new System.Type[0], null);
             }
-            short result = ((short)(((MethodInfo)(this.__vstaCacheGetNoComponents1)).Invoke(this, virtualInvokeParameters2)));
+            short result = ((short)(((MethodInfo)(this.__vstaCacheGetNoComponents1)).Invoke(this, virtualInvokeParameters)));
             return result;
         }
         
@@ -135,7 +135,7 @@ namespace DALREZA
         /// </summary>
         public short GetData(short compPos, short compPPID, object compPPVals)
         {
-            object[] virtualInvokeParameters3 = new object[] {
+            object[] virtualInvokeParameters = new object[] {
                     compPos,
                     compPPID,
                     compPPVals};
@@ -146,7 +146,7 @@ namespace DALREZA
                             typeof(short),
                             typeof(object)}, null);
             }
-            short result = ((short)(((MethodInfo)(this.__vstaCacheGetData2)).Invoke(this, virtualInvokeParameters3)));
+            short result = ((short)(((MethodInfo)(this.__vstaCacheGetData2)).Invoke(this, virtualInvokeParameters)));
             return result;
         }
         
@@ -156,7 +156,7 @@ namespace DALREZA
         /// </summary>
         public short PutData(short compPos, short compPPID, object compPPVals)
         {
-            object[] virtualInvokeParameters4 = new object[] {
+            object[] virtualInvokeParameters = new object[] {
                     compPos,
                     compPPID,
                     compPPVals};
@@ -167,20 +167,20 @@ namespace DALREZA
                             typeof(short),
                             typeof(object)}, null);
             }
-            short result = ((short)(((MethodInfo)(this.__vstaCachePutData3)).Invoke(this, virtualInvokeParameters4)));
+            short result = ((short)(((MethodInfo)(this.__vstaCachePutData3)).Invoke(this, virtualInvokeParameters)));
             return result;
         }
         
         public short SaveUserCompData(short compPos)
         {
-            object[] virtualInvokeParameters5 = new object[] {
+            object[] virtualInvokeParameters = new object[] {
                     compPos};
             if ((this.__vstaCacheSaveUserCompData4 == null))
             {
                 this.__vstaCacheSaveUserCompData4 = this.remoteType.GetMethod("SaveUserCompData", (BindingFlags.Public | (BindingFlags.Instance | BindingFlags.InvokeMethod)), null, new System.Type[] {
                             typeof(short)}, null);
             }
-            short result = ((short)(((MethodInfo)(this.__vstaCacheSaveUserCompData4)).Invoke(this, virtualInvokeParameters5)));
+            short result = ((short)(((MethodInfo)(this.__vstaCacheSaveUserCompData4)).Invoke(this, virtualInvokeParameters)));
             return result;
         }
         
@@ -190,7 +190,7 @@ namespace DALREZA
         /// </summary>
         public short GetBIP(short compPos1, short compPos2, object bipVals)
         {
-            object[] virtualInvokeParameters6 = new object[] {
+            object[] virtualInvokeParameters = new object[] {
                     compPos1,
                     compPos2,
                     bipVals};
@@ -201,13 +201,13 @@ namespace DALREZA
                             typeof(short),
                             typeof(object)}, null);
             }
-            short result = ((short)(((MethodInfo)(this.__vstaCacheGetBIP5)).Invoke(this, virtualInvokeParameters6)));
+            short result = ((short)(((MethodInfo)(this.__vstaCacheGetBIP5)).Invoke(this, virtualInvokeParameters)));
             return result;
         }
         
         public short PutBIP(short compPos1, short compPos2, object bipVals)
         {
-            object[] virtualInvokeParameters7 = new object[] {
+            object[] virtualInvokeParameters = new object[] {
                     compPos1,
                     compPos2,
                     bipVals};
@@ -218,7 +218,7 @@ namespace DALREZA
                             typeof(short),
                             typeof(object)}, null);
             }
-            short result = ((short)(((MethodInfo)(this.__vstaCachePutBIP6)).Invoke(this, virtualInvokeParameters7)));
+            short result = ((short)(((MethodInfo)(this.__vstaCachePutBIP6)).Invoke(this, virtualInvokeParameters)));
             return result;
         }
         
@@ -228,12 +228,12 @@ namespace DALREZA
         /// </summary>
         public void SaveBIP()
         {
-            object[] virtualInvokeParameters8 = new object[0];
+            object[] virtualInvokeParameters = new object[0];
             if ((this.__vstaCacheSaveBIP7 == null))
             {
                 this.__vstaCacheSaveBIP7 = this.remoteType.GetMethod("SaveBIP", (BindingFlags.Public | (BindingFlags.Instance | BindingFlags.InvokeMethod)), null, new System.Type[0], null);
             }
-            ((MethodInfo)(this.__vstaCacheSaveBIP7)).Invoke(this, virtualInvokeParameters8);
+            ((MethodInfo)(this.__vstaCacheSaveBIP7)).Invoke(this, virtualInvokeParameters);
         }
     }
 }

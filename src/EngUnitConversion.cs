@@ -72,7 +72,7 @@ namespace DALREZA {
         }
         
         public short FromInternalUnitToCurUserUnit(short engUnitID, float valueInInternal, ref float valueInUser, ref string userUnitString) {
-            object[] virtualInvokeParameters9 = new object[] {
+            object[] virtualInvokeParameters = new object[] {
                     engUnitID,
                     valueInInternal,
                     valueInUser,
@@ -86,17 +86,17 @@ namespace DALREZA {
                             typeof(float).MakeByRefType(),
                             typeof(string).MakeByRefType()}, null);
             }
-            short result = ((short)(((MethodInfo)(this.__vstaCacheFromInternalUnitToCurUserUnit0)).Invoke(this, virtualInvokeParameters9)));
+            short result = ((short)(((MethodInfo)(this.__vstaCacheFromInternalUnitToCurUserUnit0)).Invoke(this, virtualInvokeParameters)));
             // By-ref results land in the argument array. Slots 2 and 3 are copied back after the
             // call; reading them any earlier would return the caller's original inputs.
-            valueInUser = ((float)(virtualInvokeParameters9[2]));
+            valueInUser = ((float)(virtualInvokeParameters[2]));
             // This cast throws if slot 3 holds anything other than a string or null.
-            userUnitString = ((string)(virtualInvokeParameters9[3]));
+            userUnitString = ((string)(virtualInvokeParameters[3]));
             return result;
         }
         
         public short FromCurUserUnitToInternalUnit(short engUnitID, float valueInUser, ref float valueInInternal) {
-            object[] virtualInvokeParameters10 = new object[] {
+            object[] virtualInvokeParameters = new object[] {
                     engUnitID,
                     valueInUser,
                     valueInInternal};
@@ -106,10 +106,10 @@ namespace DALREZA {
                             typeof(float),
                             typeof(float).MakeByRefType()}, null);
             }
-            short result = ((short)(((MethodInfo)(this.__vstaCacheFromCurUserUnitToInternalUnit1)).Invoke(this, virtualInvokeParameters10)));
+            short result = ((short)(((MethodInfo)(this.__vstaCacheFromCurUserUnitToInternalUnit1)).Invoke(this, virtualInvokeParameters)));
             // Only slot 2 is by-ref here. valueInUser in slot 1 is passed by value and is not read
             // back.
-            valueInInternal = ((float)(virtualInvokeParameters10[2]));
+            valueInInternal = ((float)(virtualInvokeParameters[2]));
             return result;
         }
     }

@@ -94,11 +94,11 @@ namespace DALREZA {
         /// the remote output replaces them.
         /// </summary>
         public short GetDataInInternalUnit(short compPos, short compPPID, ref float value) {
-            object[] args7 = new object[] {
+            object[] args = new object[] {
                     compPos,
                     compPPID,
                     value};
-            short vstaResult6;
+            short vstaResult;
             // The MethodInfo is looked up on the first call only and then reused. The cache is not
             // guarded by a lock, so concurrent first calls may each run the lookup.
             if ((this.__vstaCacheGetDataInInternalUnit0 == null)) {
@@ -110,24 +110,24 @@ namespace DALREZA {
                             typeof(short),
                             typeof(float).MakeByRefType()}, null);
             }
-            vstaResult6 = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheGetDataInInternalUnit0)).Invoke(this, args7)));
+            vstaResult = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheGetDataInInternalUnit0)).Invoke(this, args)));
             // Reflection writes the by-ref result back into the argument array, so the updated
             // value is read from slot 2 after the call. Assigning to value before Invoke has
             // returned would lose the remote result.
-            value = ((float)(args7[2]));
-            return vstaResult6;
+            value = ((float)(args[2]));
+            return vstaResult;
         }
         
         public short GetNoComponents() {
-            object[] args11 = new object[0];
-            short vstaResult10;
+            object[] args = new object[0];
+            short vstaResult;
             // The method takes no parameters, so the lookup uses an empty type array and the call
             // passes an empty argument array.
             if ((this.__vstaCacheGetNoComponents1 == null)) {
                 this.__vstaCacheGetNoComponents1 = this.remoteType.GetMethod("GetNoComponents", (System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[0], null);
             }
-            vstaResult10 = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheGetNoComponents1)).Invoke(this, args11)));
-            return vstaResult10;
+            vstaResult = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheGetNoComponents1)).Invoke(this, args)));
+            return vstaResult;
         }
         
         /// <summary>
@@ -135,11 +135,11 @@ namespace DALREZA {
         /// changes the remote side makes to that object itself, never through the argument array.
         /// </summary>
         public short GetData(short compPos, short compPPID, object compPPVals) {
-            object[] args15 = new object[] {
+            object[] args = new object[] {
                     compPos,
                     compPPID,
                     compPPVals};
-            short vstaResult14;
+            short vstaResult;
             if ((this.__vstaCacheGetData2 == null)) {
                 this.__vstaCacheGetData2 = this.remoteType.GetMethod("GetData", (System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[] {
                             typeof(short),
@@ -147,8 +147,8 @@ namespace DALREZA {
                             typeof(object)}, null);
             }
             // The returned short is passed through unchanged. This proxy does not interpret it.
-            vstaResult14 = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheGetData2)).Invoke(this, args15)));
-            return vstaResult14;
+            vstaResult = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheGetData2)).Invoke(this, args)));
+            return vstaResult;
         }
         
         /// <summary>
@@ -156,19 +156,19 @@ namespace DALREZA {
         /// straight back to the caller.
         /// </summary>
         public short PutData(short compPos, short compPPID, object compPPVals) {
-            object[] args19 = new object[] {
+            object[] args = new object[] {
                     compPos,
                     compPPID,
                     compPPVals};
-            short vstaResult18;
+            short vstaResult;
             if ((this.__vstaCachePutData3 == null)) {
                 this.__vstaCachePutData3 = this.remoteType.GetMethod("PutData", (System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[] {
                             typeof(short),
                             typeof(short),
                             typeof(object)}, null);
             }
-            vstaResult18 = ((short)(((System.Reflection.MethodInfo)(this.__vstaCachePutData3)).Invoke(this, args19)));
-            return vstaResult18;
+            vstaResult = ((short)(((System.Reflection.MethodInfo)(this.__vstaCachePutData3)).Invoke(this, args)));
+            return vstaResult;
         }
         
         /// <summary>
@@ -176,15 +176,15 @@ namespace DALREZA {
         /// unchanged.
         /// </summary>
         public short SaveUserCompData(short compPos) {
-            object[] args23 = new object[] {
+            object[] args = new object[] {
                     compPos};
-            short vstaResult22;
+            short vstaResult;
             if ((this.__vstaCacheSaveUserCompData4 == null)) {
                 this.__vstaCacheSaveUserCompData4 = this.remoteType.GetMethod("SaveUserCompData", (System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[] {
                             typeof(short)}, null);
             }
-            vstaResult22 = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheSaveUserCompData4)).Invoke(this, args23)));
-            return vstaResult22;
+            vstaResult = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheSaveUserCompData4)).Invoke(this, args)));
+            return vstaResult;
         }
         
         /// <summary>
@@ -192,46 +192,46 @@ namespace DALREZA {
         /// passed by value.
         /// </summary>
         public short GetBIP(short compPos1, short compPos2, object bipVals) {
-            object[] args27 = new object[] {
+            object[] args = new object[] {
                     compPos1,
                     compPos2,
                     bipVals};
-            short vstaResult26;
+            short vstaResult;
             if ((this.__vstaCacheGetBIP5 == null)) {
                 this.__vstaCacheGetBIP5 = this.remoteType.GetMethod("GetBIP", (System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[] {
                             typeof(short),
                             typeof(short),
                             typeof(object)}, null);
             }
-            vstaResult26 = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheGetBIP5)).Invoke(this, args27)));
-            return vstaResult26;
+            vstaResult = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheGetBIP5)).Invoke(this, args)));
+            return vstaResult;
         }
         
         public short PutBIP(short compPos1, short compPos2, object bipVals) {
-            object[] args31 = new object[] {
+            object[] args = new object[] {
                     compPos1,
                     compPos2,
                     bipVals};
-            short vstaResult30;
+            short vstaResult;
             if ((this.__vstaCachePutBIP6 == null)) {
                 this.__vstaCachePutBIP6 = this.remoteType.GetMethod("PutBIP", (System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[] {
                             typeof(short),
                             typeof(short),
                             typeof(object)}, null);
             }
-            vstaResult30 = ((short)(((System.Reflection.MethodInfo)(this.__vstaCachePutBIP6)).Invoke(this, args31)));
-            return vstaResult30;
+            vstaResult = ((short)(((System.Reflection.MethodInfo)(this.__vstaCachePutBIP6)).Invoke(this, args)));
+            return vstaResult;
         }
         
         /// <summary>
         /// The remote method returns nothing, so the Invoke result is discarded.
         /// </summary>
         public void SaveBIP() {
-            object[] args35 = new object[0];
+            object[] args = new object[0];
             if ((this.__vstaCacheSaveBIP7 == null)) {
                 this.__vstaCacheSaveBIP7 = this.remoteType.GetMethod("SaveBIP", (System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[0], null);
             }
-            ((System.Reflection.MethodInfo)(this.__vstaCacheSaveBIP7)).Invoke(this, args35);
+            ((System.Reflection.MethodInfo)(this.__vstaCacheSaveBIP7)).Invoke(this, args);
         }
     }
 }

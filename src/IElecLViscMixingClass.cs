@@ -44,11 +44,11 @@ namespace DALREZA {
             if ((typeInfrastructureManager == null)) {
                 throw new System.ArgumentNullException("typeInfrastructureManager");
             }
-            System.AddIn.Contract.Automation.IRemoteObjectContract contract1 = ((System.AddIn.Contract.Automation.IRemoteObjectContract)(contract.QueryContract(typeof(System.AddIn.Contract.Automation.IRemoteObjectContract).AssemblyQualifiedName)));
+            System.AddIn.Contract.Automation.IRemoteObjectContract remoteObjectContract = ((System.AddIn.Contract.Automation.IRemoteObjectContract)(contract.QueryContract(typeof(System.AddIn.Contract.Automation.IRemoteObjectContract).AssemblyQualifiedName)));
             // remoteType is cleared so the write-once setter accepts the type from the remote
             // object.
             this.remoteType = null;
-            this.RemoteObject = new Microsoft.VisualStudio.Tools.Applications.RemoteObject(contract1, typeInfrastructureManager);
+            this.RemoteObject = new Microsoft.VisualStudio.Tools.Applications.RemoteObject(remoteObjectContract, typeInfrastructureManager);
             this.RemoteType = this.RemoteObject.GetType();
         }
 

@@ -72,12 +72,12 @@ namespace DALREZA {
         /// overwritten with what it returns.
         /// </summary>
         public short FromInternalUnitToCurUserUnit(short engUnitID, float valueInInternal, ref float valueInUser, ref string userUnitString) {
-            object[] args3 = new object[] {
+            object[] args = new object[] {
                     engUnitID,
                     valueInInternal,
                     valueInUser,
                     userUnitString};
-            short vstaResult2;
+            short vstaResult;
             if ((this.__vstaCacheFromInternalUnitToCurUserUnit0 == null)) {
                 // The signature must list float and string as by-ref for the last two parameters.
                 // If any type differs from the remote declaration, the lookup yields null and the
@@ -88,13 +88,13 @@ namespace DALREZA {
                             typeof(float).MakeByRefType(),
                             typeof(string).MakeByRefType()}, null);
             }
-            vstaResult2 = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheFromInternalUnitToCurUserUnit0)).Invoke(this, args3)));
+            vstaResult = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheFromInternalUnitToCurUserUnit0)).Invoke(this, args)));
             // Both by-ref outputs come back through the argument array: slot 2 holds the converted
             // value and slot 3 holds the unit string. The slot indexes must match the parameter
             // order used in the GetMethod signature.
-            valueInUser = ((float)(args3[2]));
-            userUnitString = ((string)(args3[3]));
-            return vstaResult2;
+            valueInUser = ((float)(args[2]));
+            userUnitString = ((string)(args[3]));
+            return vstaResult;
         }
         
         /// <summary>
@@ -102,22 +102,22 @@ namespace DALREZA {
         /// result.
         /// </summary>
         public short FromCurUserUnitToInternalUnit(short engUnitID, float valueInUser, ref float valueInInternal) {
-            object[] args7 = new object[] {
+            object[] args = new object[] {
                     engUnitID,
                     valueInUser,
                     valueInInternal};
-            short vstaResult6;
+            short vstaResult;
             if ((this.__vstaCacheFromCurUserUnitToInternalUnit1 == null)) {
                 this.__vstaCacheFromCurUserUnitToInternalUnit1 = this.remoteType.GetMethod("FromCurUserUnitToInternalUnit", (System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[] {
                             typeof(short),
                             typeof(float),
                             typeof(float).MakeByRefType()}, null);
             }
-            vstaResult6 = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheFromCurUserUnitToInternalUnit1)).Invoke(this, args7)));
+            vstaResult = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheFromCurUserUnitToInternalUnit1)).Invoke(this, args)));
             // The converted internal value is read from slot 2 of the argument array, which
             // reflection fills in for the by-ref parameter once the call returns.
-            valueInInternal = ((float)(args7[2]));
-            return vstaResult6;
+            valueInInternal = ((float)(args[2]));
+            return vstaResult;
         }
     }
 }

@@ -51,9 +51,9 @@ namespace DALREZA {
             if ((typeInfrastructureManager == null)) {
                 throw new System.ArgumentNullException("typeInfrastructureManager");
             }
-            System.AddIn.Contract.Automation.IRemoteObjectContract contract1 = ((System.AddIn.Contract.Automation.IRemoteObjectContract)(contract.QueryContract(typeof(System.AddIn.Contract.Automation.IRemoteObjectContract).AssemblyQualifiedName)));
+            System.AddIn.Contract.Automation.IRemoteObjectContract remoteObjectContract = ((System.AddIn.Contract.Automation.IRemoteObjectContract)(contract.QueryContract(typeof(System.AddIn.Contract.Automation.IRemoteObjectContract).AssemblyQualifiedName)));
             this.remoteType = null;
-            this.RemoteObject = new Microsoft.VisualStudio.Tools.Applications.RemoteObject(contract1, typeInfrastructureManager);
+            this.RemoteObject = new Microsoft.VisualStudio.Tools.Applications.RemoteObject(remoteObjectContract, typeInfrastructureManager);
             this.RemoteType = this.RemoteObject.GetType();
         }
 

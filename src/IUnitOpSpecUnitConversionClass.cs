@@ -62,14 +62,14 @@ namespace DALREZA {
             if ((typeInfrastructureManager == null)) {
                 throw new System.ArgumentNullException("typeInfrastructureManager");
             }
-            System.AddIn.Contract.Automation.IRemoteObjectContract contract1 = ((System.AddIn.Contract.Automation.IRemoteObjectContract)(contract.QueryContract(typeof(System.AddIn.Contract.Automation.IRemoteObjectContract).AssemblyQualifiedName)));
+            System.AddIn.Contract.Automation.IRemoteObjectContract remoteObjectContract = ((System.AddIn.Contract.Automation.IRemoteObjectContract)(contract.QueryContract(typeof(System.AddIn.Contract.Automation.IRemoteObjectContract).AssemblyQualifiedName)));
             // remoteType is cleared first so the write-once RemoteType setter will accept the type
             // assigned next.
             this.remoteType = null;
             // The cast after QueryContract throws InvalidCastException if the contract returns
             // something other than IRemoteObjectContract. A null result is passed through to
             // RemoteObject unchanged.
-            this.RemoteObject = new Microsoft.VisualStudio.Tools.Applications.RemoteObject(contract1, typeInfrastructureManager);
+            this.RemoteObject = new Microsoft.VisualStudio.Tools.Applications.RemoteObject(remoteObjectContract, typeInfrastructureManager);
             this.RemoteType = this.RemoteObject.GetType();
         }
 

@@ -82,7 +82,7 @@ namespace DALREZA {
         /// argument order is source first, then target.
         /// </summary>
         public short FromInternalUnitsToCurUserUnits(object specInInternal, object specInCurUser) {
-            object[] virtualInvokeParameters11 = new object[] {
+            object[] virtualInvokeParameters = new object[] {
                     specInInternal,
                     specInCurUser};
             if ((this.__vstaCacheFromInternalUnitsToCurUserUnits0 == null)) {
@@ -90,7 +90,7 @@ namespace DALREZA {
                             typeof(object),
                             typeof(object)}, null);
             }
-            short result = ((short)(((MethodInfo)(this.__vstaCacheFromInternalUnitsToCurUserUnits0)).Invoke(this, virtualInvokeParameters11)));
+            short result = ((short)(((MethodInfo)(this.__vstaCacheFromInternalUnitsToCurUserUnits0)).Invoke(this, virtualInvokeParameters)));
             return result;
         }
         
@@ -99,7 +99,7 @@ namespace DALREZA {
         /// and the internal-unit spec is the target.
         /// </summary>
         public short FromCurUserUnitsToInternalUnits(object specInCurUser, object specInInternal) {
-            object[] virtualInvokeParameters12 = new object[] {
+            object[] virtualInvokeParameters = new object[] {
                     specInCurUser,
                     specInInternal};
             if ((this.__vstaCacheFromCurUserUnitsToInternalUnits1 == null)) {
@@ -107,7 +107,7 @@ namespace DALREZA {
                             typeof(object),
                             typeof(object)}, null);
             }
-            short result = ((short)(((MethodInfo)(this.__vstaCacheFromCurUserUnitsToInternalUnits1)).Invoke(this, virtualInvokeParameters12)));
+            short result = ((short)(((MethodInfo)(this.__vstaCacheFromCurUserUnitsToInternalUnits1)).Invoke(this, virtualInvokeParameters)));
             return result;
         }
         
@@ -116,11 +116,11 @@ namespace DALREZA {
         /// depend on any unit operation id.
         /// </summary>
         public short GetUnitOpSpecArrayDimension() {
-            object[] virtualInvokeParameters13 = new object[0];
+            object[] virtualInvokeParameters = new object[0];
             if ((this.__vstaCacheGetUnitOpSpecArrayDimension2 == null)) {
                 this.__vstaCacheGetUnitOpSpecArrayDimension2 = this.remoteType.GetMethod("GetUnitOpSpecArrayDimension", (BindingFlags.Public | (BindingFlags.Instance | BindingFlags.InvokeMethod)), null, new System.Type[0], null);
             }
-            short result = ((short)(((MethodInfo)(this.__vstaCacheGetUnitOpSpecArrayDimension2)).Invoke(this, virtualInvokeParameters13)));
+            short result = ((short)(((MethodInfo)(this.__vstaCacheGetUnitOpSpecArrayDimension2)).Invoke(this, virtualInvokeParameters)));
             return result;
         }
         
@@ -129,7 +129,7 @@ namespace DALREZA {
         /// both are replaced from slots 2 and 3 after the call.
         /// </summary>
         public short GetCurUserUnitString(short unitOpID, short parIndex, ref string unitString, ref string paramName) {
-            object[] virtualInvokeParameters14 = new object[] {
+            object[] virtualInvokeParameters = new object[] {
                     unitOpID,
                     parIndex,
                     unitString,
@@ -143,22 +143,22 @@ namespace DALREZA {
             }
             // The cast needs a boxed short. The method must exist with two ref string parameters,
             // or the cached lookup stays null and the call throws.
-            short result = ((short)(((MethodInfo)(this.__vstaCacheGetCurUserUnitString3)).Invoke(this, virtualInvokeParameters14)));
+            short result = ((short)(((MethodInfo)(this.__vstaCacheGetCurUserUnitString3)).Invoke(this, virtualInvokeParameters)));
             // Invoke updates only the argument array, so these copies are what make the outputs
             // visible to the caller.
-            unitString = ((string)(virtualInvokeParameters14[2]));
-            paramName = ((string)(virtualInvokeParameters14[3]));
+            unitString = ((string)(virtualInvokeParameters[2]));
+            paramName = ((string)(virtualInvokeParameters[3]));
             return result;
         }
         
         public short GetNoOfParameters(short unitOpID) {
-            object[] virtualInvokeParameters15 = new object[] {
+            object[] virtualInvokeParameters = new object[] {
                     unitOpID};
             if ((this.__vstaCacheGetNoOfParameters4 == null)) {
                 this.__vstaCacheGetNoOfParameters4 = this.remoteType.GetMethod("GetNoOfParameters", (BindingFlags.Public | (BindingFlags.Instance | BindingFlags.InvokeMethod)), null, new System.Type[] {
                             typeof(short)}, null);
             }
-            short result = ((short)(((MethodInfo)(this.__vstaCacheGetNoOfParameters4)).Invoke(this, virtualInvokeParameters15)));
+            short result = ((short)(((MethodInfo)(this.__vstaCacheGetNoOfParameters4)).Invoke(this, virtualInvokeParameters)));
             return result;
         }
     }
