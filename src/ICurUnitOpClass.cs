@@ -105,9 +105,8 @@ namespace DALREZA {
         public short GetInletIDs(object inletIDs) {
             object[] __vstaMethodArguments;
             short __vstaReturnVal;
-            object[] temp39 = new object[1];
-            temp39[0] = inletIDs;
-            __vstaMethodArguments = temp39;
+            __vstaMethodArguments = new object[1];
+            __vstaMethodArguments[0] = inletIDs;
             if ((this.__vstaCacheGetInletIDs1 == null)) {
                 this.__vstaCacheGetInletIDs1 = this.remoteType.GetMethod("GetInletIDs", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, ((System.Reflection.Binder)(null)), new System.Type[] {
                             typeof(object)}, ((System.Reflection.ParameterModifier[])(null)));
@@ -133,9 +132,8 @@ namespace DALREZA {
         public short GetOutletIDs(object outletIDs) {
             object[] __vstaMethodArguments;
             short __vstaReturnVal;
-            object[] temp40 = new object[1];
-            temp40[0] = outletIDs;
-            __vstaMethodArguments = temp40;
+            __vstaMethodArguments = new object[1];
+            __vstaMethodArguments[0] = outletIDs;
             if ((this.__vstaCacheGetOutletIDs3 == null)) {
                 this.__vstaCacheGetOutletIDs3 = this.remoteType.GetMethod("GetOutletIDs", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, ((System.Reflection.Binder)(null)), new System.Type[] {
                             typeof(object)}, ((System.Reflection.ParameterModifier[])(null)));
@@ -199,9 +197,8 @@ namespace DALREZA {
         public short SetRerunFlowsheetFlag(short rerunIfOne) {
             object[] __vstaMethodArguments;
             short __vstaReturnVal;
-            object[] temp41 = new object[1];
-            temp41[0] = rerunIfOne;
-            __vstaMethodArguments = temp41;
+            __vstaMethodArguments = new object[1];
+            __vstaMethodArguments[0] = rerunIfOne;
             if ((this.__vstaCacheSetRerunFlowsheetFlag8 == null)) {
                 this.__vstaCacheSetRerunFlowsheetFlag8 = this.remoteType.GetMethod("SetRerunFlowsheetFlag", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, ((System.Reflection.Binder)(null)), new System.Type[] {
                             typeof(short)}, ((System.Reflection.ParameterModifier[])(null)));
@@ -217,9 +214,8 @@ namespace DALREZA {
         public short GetReactorLiquidPhase(object compLbmol) {
             object[] __vstaMethodArguments;
             short __vstaReturnVal;
-            object[] temp42 = new object[1];
-            temp42[0] = compLbmol;
-            __vstaMethodArguments = temp42;
+            __vstaMethodArguments = new object[1];
+            __vstaMethodArguments[0] = compLbmol;
             if ((this.__vstaCacheGetReactorLiquidPhase9 == null)) {
                 this.__vstaCacheGetReactorLiquidPhase9 = this.remoteType.GetMethod("GetReactorLiquidPhase", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, ((System.Reflection.Binder)(null)), new System.Type[] {
                             typeof(object)}, ((System.Reflection.ParameterModifier[])(null)));
@@ -231,9 +227,8 @@ namespace DALREZA {
         public short GetReactorVaporPhase(object compLbmol) {
             object[] __vstaMethodArguments;
             short __vstaReturnVal;
-            object[] temp43 = new object[1];
-            temp43[0] = compLbmol;
-            __vstaMethodArguments = temp43;
+            __vstaMethodArguments = new object[1];
+            __vstaMethodArguments[0] = compLbmol;
             if ((this.__vstaCacheGetReactorVaporPhase10 == null)) {
                 this.__vstaCacheGetReactorVaporPhase10 = this.remoteType.GetMethod("GetReactorVaporPhase", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, ((System.Reflection.Binder)(null)), new System.Type[] {
                             typeof(object)}, ((System.Reflection.ParameterModifier[])(null)));
@@ -249,9 +244,8 @@ namespace DALREZA {
         public short SetRunTimeMessage(object msg) {
             object[] __vstaMethodArguments;
             short __vstaReturnVal;
-            object[] temp44 = new object[1];
-            temp44[0] = msg;
-            __vstaMethodArguments = temp44;
+            __vstaMethodArguments = new object[1];
+            __vstaMethodArguments[0] = msg;
             if ((this.__vstaCacheSetRunTimeMessage11 == null)) {
                 this.__vstaCacheSetRunTimeMessage11 = this.remoteType.GetMethod("SetRunTimeMessage", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, ((System.Reflection.Binder)(null)), new System.Type[] {
                             typeof(object)}, ((System.Reflection.ParameterModifier[])(null)));

@@ -87,11 +87,10 @@ namespace DALREZA {
         public short DefineStream(float tempR, float presPsia, object compFlowLbmol_Hr) {
             object[] __vstaMethodArguments;
             short __vstaReturnVal;
-            object[] temp36 = new object[3];
-            temp36[0] = tempR;
-            temp36[1] = presPsia;
-            temp36[2] = compFlowLbmol_Hr;
-            __vstaMethodArguments = temp36;
+            __vstaMethodArguments = new object[3];
+            __vstaMethodArguments[0] = tempR;
+            __vstaMethodArguments[1] = presPsia;
+            __vstaMethodArguments[2] = compFlowLbmol_Hr;
             if ((this.__vstaCacheDefineStream1 == null)) {
                 // The lookup requires the exact parameter types (float, float, object). Passing a
                 // double would not match this signature.
@@ -111,9 +110,8 @@ namespace DALREZA {
         public short CalculateLiquidEnthalpy(ref float enthBtu_Hr) {
             object[] __vstaMethodArguments;
             short __vstaReturnVal;
-            object[] temp37 = new object[1];
-            temp37[0] = enthBtu_Hr;
-            __vstaMethodArguments = temp37;
+            __vstaMethodArguments = new object[1];
+            __vstaMethodArguments[0] = enthBtu_Hr;
             if ((this.__vstaCacheCalculateLiquidEnthalpy2 == null)) {
                 this.__vstaCacheCalculateLiquidEnthalpy2 = this.remoteType.GetMethod("CalculateLiquidEnthalpy", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, ((System.Reflection.Binder)(null)), new System.Type[] {
                             typeof(float).MakeByRefType()}, ((System.Reflection.ParameterModifier[])(null)));
@@ -133,9 +131,8 @@ namespace DALREZA {
         public short CalculateVaporEnthalpy(ref float enthBtu_Hr) {
             object[] __vstaMethodArguments;
             short __vstaReturnVal;
-            object[] temp38 = new object[1];
-            temp38[0] = enthBtu_Hr;
-            __vstaMethodArguments = temp38;
+            __vstaMethodArguments = new object[1];
+            __vstaMethodArguments[0] = enthBtu_Hr;
             if ((this.__vstaCacheCalculateVaporEnthalpy3 == null)) {
                 this.__vstaCacheCalculateVaporEnthalpy3 = this.remoteType.GetMethod("CalculateVaporEnthalpy", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, ((System.Reflection.Binder)(null)), new System.Type[] {
                             typeof(float).MakeByRefType()}, ((System.Reflection.ParameterModifier[])(null)));

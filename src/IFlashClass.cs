@@ -134,12 +134,11 @@ namespace DALREZA
         /// </summary>
         public short DefineFeedStream(float tempR, float presPsia, float enthBtu_Hr, object compFlowLbmol_Hr)
         {
-            object[] temp5 = new object[4];
-            temp5[0] = tempR;
-            temp5[1] = presPsia;
-            temp5[2] = enthBtu_Hr;
-            temp5[3] = compFlowLbmol_Hr;
-            object[] paramList = temp5;
+            object[] paramList = new object[4];
+            paramList[0] = tempR;
+            paramList[1] = presPsia;
+            paramList[2] = enthBtu_Hr;
+            paramList[3] = compFlowLbmol_Hr;
             if ((this.__vstaCacheDefineFeedStream1 == null))
             {
                 this.__vstaCacheDefineFeedStream1 = this.remoteType.GetMethod("DefineFeedStream", ((System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)), null, new System.Type[] {
@@ -158,10 +157,9 @@ namespace DALREZA
         /// </summary>
         public short CalculateHPFlash(float enthBtu_Hr, float presPsia)
         {
-            object[] temp6 = new object[2];
-            temp6[0] = enthBtu_Hr;
-            temp6[1] = presPsia;
-            object[] paramList = temp6;
+            object[] paramList = new object[2];
+            paramList[0] = enthBtu_Hr;
+            paramList[1] = presPsia;
             if ((this.__vstaCacheCalculateHPFlash2 == null))
             {
                 this.__vstaCacheCalculateHPFlash2 = this.remoteType.GetMethod("CalculateHPFlash", ((System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)), null, new System.Type[] {
@@ -179,13 +177,12 @@ namespace DALREZA
         /// </summary>
         public short GetVaporStream(ref float tempR, ref float presPsia, ref float enthBtu_Hr, ref float rateLbmol_Hr, object compFlowLbmol_Hr)
         {
-            object[] temp7 = new object[5];
-            temp7[0] = tempR;
-            temp7[1] = presPsia;
-            temp7[2] = enthBtu_Hr;
-            temp7[3] = rateLbmol_Hr;
-            temp7[4] = compFlowLbmol_Hr;
-            object[] paramList = temp7;
+            object[] paramList = new object[5];
+            paramList[0] = tempR;
+            paramList[1] = presPsia;
+            paramList[2] = enthBtu_Hr;
+            paramList[3] = rateLbmol_Hr;
+            paramList[4] = compFlowLbmol_Hr;
             if ((this.__vstaCacheGetVaporStream3 == null))
             {
                 this.__vstaCacheGetVaporStream3 = this.remoteType.GetMethod("GetVaporStream", ((System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)), null, new System.Type[] {
@@ -241,10 +238,9 @@ namespace DALREZA
         /// </summary>
         public short CalculateTPFlash(float tempR, float presPsia)
         {
-            object[] temp8 = new object[2];
-            temp8[0] = tempR;
-            temp8[1] = presPsia;
-            object[] paramList = temp8;
+            object[] paramList = new object[2];
+            paramList[0] = tempR;
+            paramList[1] = presPsia;
             if ((this.__vstaCacheCalculateTPFlash6 == null))
             {
                 this.__vstaCacheCalculateTPFlash6 = this.remoteType.GetMethod("CalculateTPFlash", ((System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)), null, new System.Type[] {
@@ -260,10 +256,9 @@ namespace DALREZA
         /// </summary>
         public short CalculateVPFlash(float moleVapFrac, float presPsia)
         {
-            object[] temp9 = new object[2];
-            temp9[0] = moleVapFrac;
-            temp9[1] = presPsia;
-            object[] paramList = temp9;
+            object[] paramList = new object[2];
+            paramList[0] = moleVapFrac;
+            paramList[1] = presPsia;
             if ((this.__vstaCacheCalculateVPFlash7 == null))
             {
                 this.__vstaCacheCalculateVPFlash7 = this.remoteType.GetMethod("CalculateVPFlash", ((System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)), null, new System.Type[] {
@@ -280,10 +275,9 @@ namespace DALREZA
         /// </summary>
         public short CalculateVTFlash(float moleVapFrac, float tempR)
         {
-            object[] temp10 = new object[2];
-            temp10[0] = moleVapFrac;
-            temp10[1] = tempR;
-            object[] paramList = temp10;
+            object[] paramList = new object[2];
+            paramList[0] = moleVapFrac;
+            paramList[1] = tempR;
             if ((this.__vstaCacheCalculateVTFlash8 == null))
             {
                 this.__vstaCacheCalculateVTFlash8 = this.remoteType.GetMethod("CalculateVTFlash", ((System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)), null, new System.Type[] {
@@ -299,9 +293,8 @@ namespace DALREZA
         /// </summary>
         public short GetKValues(object kValues)
         {
-            object[] temp11 = new object[1];
-            temp11[0] = kValues;
-            object[] paramList = temp11;
+            object[] paramList = new object[1];
+            paramList[0] = kValues;
             if ((this.__vstaCacheGetKValues9 == null))
             {
                 this.__vstaCacheGetKValues9 = this.remoteType.GetMethod("GetKValues", ((System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)), null, new System.Type[] {
@@ -317,9 +310,8 @@ namespace DALREZA
         /// </summary>
         public short GetIonRates(object ionFlowLbmol_Hr)
         {
-            object[] temp12 = new object[1];
-            temp12[0] = ionFlowLbmol_Hr;
-            object[] paramList = temp12;
+            object[] paramList = new object[1];
+            paramList[0] = ionFlowLbmol_Hr;
             if ((this.__vstaCacheGetIonRates10 == null))
             {
                 this.__vstaCacheGetIonRates10 = this.remoteType.GetMethod("GetIonRates", ((System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)), null, new System.Type[] {
@@ -335,13 +327,12 @@ namespace DALREZA
         /// </summary>
         public short GetLiquidStream(ref float tempR, ref float presPsia, ref float enthBtu_Hr, ref float rateLbmol_Hr, object compFlowLbmol_Hr)
         {
-            object[] temp13 = new object[5];
-            temp13[0] = tempR;
-            temp13[1] = presPsia;
-            temp13[2] = enthBtu_Hr;
-            temp13[3] = rateLbmol_Hr;
-            temp13[4] = compFlowLbmol_Hr;
-            object[] paramList = temp13;
+            object[] paramList = new object[5];
+            paramList[0] = tempR;
+            paramList[1] = presPsia;
+            paramList[2] = enthBtu_Hr;
+            paramList[3] = rateLbmol_Hr;
+            paramList[4] = compFlowLbmol_Hr;
             if ((this.__vstaCacheGetLiquidStream11 == null))
             {
                 this.__vstaCacheGetLiquidStream11 = this.remoteType.GetMethod("GetLiquidStream", ((System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)), null, new System.Type[] {

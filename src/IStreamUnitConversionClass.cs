@@ -100,14 +100,13 @@ namespace DALREZA
         /// </summary>
         public short DefineStreamInCurUserUnit(float temp, float pres, float enth, float flow, short flowOption, object compFlow)
         {
-            object[] temp0 = new object[6];
-            temp0[0] = temp;
-            temp0[1] = pres;
-            temp0[2] = enth;
-            temp0[3] = flow;
-            temp0[4] = flowOption;
-            temp0[5] = compFlow;
-            object[] paramList = temp0;
+            object[] paramList = new object[6];
+            paramList[0] = temp;
+            paramList[1] = pres;
+            paramList[2] = enth;
+            paramList[3] = flow;
+            paramList[4] = flowOption;
+            paramList[5] = compFlow;
             // The method is looked up lazily and cached, so reflection runs only on the first
             // call. The parameter types must match the host signature exactly, or GetMethod finds
             // no method.
@@ -133,15 +132,14 @@ namespace DALREZA
         /// </summary>
         public short GetStreamInInternalUnit(ref float tempR, ref float presPsia, ref float enthBtu_Hr, ref float rateLbmol_Hr, object compFlowLbmol_Hr)
         {
-            object[] temp1 = new object[5];
+            object[] paramList = new object[5];
             // The current ref values are boxed into the array because reflection writes by-ref
             // outputs back into the array slots, not into the caller's variables.
-            temp1[0] = tempR;
-            temp1[1] = presPsia;
-            temp1[2] = enthBtu_Hr;
-            temp1[3] = rateLbmol_Hr;
-            temp1[4] = compFlowLbmol_Hr;
-            object[] paramList = temp1;
+            paramList[0] = tempR;
+            paramList[1] = presPsia;
+            paramList[2] = enthBtu_Hr;
+            paramList[3] = rateLbmol_Hr;
+            paramList[4] = compFlowLbmol_Hr;
             if ((this.__vstaCacheGetStreamInInternalUnit1 == null))
             {
                 this.__vstaCacheGetStreamInInternalUnit1 = this.remoteType.GetMethod("GetStreamInInternalUnit", ((System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)), null, new System.Type[] {
@@ -167,16 +165,15 @@ namespace DALREZA
         /// </summary>
         public short GetStreamInCurUserUnit(ref float temp, ref float pres, ref float enth, ref float tMoleRate, ref float tMassRate, ref float tStdLVolRate, ref float tStdVVolRate, object compFlow)
         {
-            object[] temp2 = new object[8];
-            temp2[0] = temp;
-            temp2[1] = pres;
-            temp2[2] = enth;
-            temp2[3] = tMoleRate;
-            temp2[4] = tMassRate;
-            temp2[5] = tStdLVolRate;
-            temp2[6] = tStdVVolRate;
-            temp2[7] = compFlow;
-            object[] paramList = temp2;
+            object[] paramList = new object[8];
+            paramList[0] = temp;
+            paramList[1] = pres;
+            paramList[2] = enth;
+            paramList[3] = tMoleRate;
+            paramList[4] = tMassRate;
+            paramList[5] = tStdLVolRate;
+            paramList[6] = tStdVVolRate;
+            paramList[7] = compFlow;
             // The signature has seven by-ref float parameters followed by one object. Changing
             // their order or count breaks the lookup.
             if ((this.__vstaCacheGetStreamInCurUserUnit2 == null))
@@ -210,12 +207,11 @@ namespace DALREZA
         /// </summary>
         public short DefineStreamInInternalUnit(float tempR, float presPsia, float enthBtu_Hr, object compFlowLbmol_Hr)
         {
-            object[] temp3 = new object[4];
-            temp3[0] = tempR;
-            temp3[1] = presPsia;
-            temp3[2] = enthBtu_Hr;
-            temp3[3] = compFlowLbmol_Hr;
-            object[] paramList = temp3;
+            object[] paramList = new object[4];
+            paramList[0] = tempR;
+            paramList[1] = presPsia;
+            paramList[2] = enthBtu_Hr;
+            paramList[3] = compFlowLbmol_Hr;
             if ((this.__vstaCacheDefineStreamInInternalUnit3 == null))
             {
                 this.__vstaCacheDefineStreamInInternalUnit3 = this.remoteType.GetMethod("DefineStreamInInternalUnit", ((System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)), null, new System.Type[] {
@@ -234,17 +230,16 @@ namespace DALREZA
         /// </summary>
         public void GetCurUserUnitString(ref object tempUnit, ref object presUnit, ref object enthUnit, ref object tMoleRateUnit, ref object tMassRateUnit, ref object tStdLVolRateUnit, ref object tStdVVolRateUnit, ref object compUnit, ref object compCate)
         {
-            object[] temp4 = new object[9];
-            temp4[0] = tempUnit;
-            temp4[1] = presUnit;
-            temp4[2] = enthUnit;
-            temp4[3] = tMoleRateUnit;
-            temp4[4] = tMassRateUnit;
-            temp4[5] = tStdLVolRateUnit;
-            temp4[6] = tStdVVolRateUnit;
-            temp4[7] = compUnit;
-            temp4[8] = compCate;
-            object[] paramList = temp4;
+            object[] paramList = new object[9];
+            paramList[0] = tempUnit;
+            paramList[1] = presUnit;
+            paramList[2] = enthUnit;
+            paramList[3] = tMoleRateUnit;
+            paramList[4] = tMassRateUnit;
+            paramList[5] = tStdLVolRateUnit;
+            paramList[6] = tStdVVolRateUnit;
+            paramList[7] = compUnit;
+            paramList[8] = compCate;
             if ((this.__vstaCacheGetCurUserUnitString4 == null))
             {
                 this.__vstaCacheGetCurUserUnitString4 = this.remoteType.GetMethod("GetCurUserUnitString", ((System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)), null, new System.Type[] {

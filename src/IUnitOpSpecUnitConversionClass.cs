@@ -90,10 +90,9 @@ namespace DALREZA {
         public short FromInternalUnitsToCurUserUnits(object specInInternal, object specInCurUser) {
             object[] __vstaMethodArguments;
             short __vstaReturnVal;
-            object[] temp32 = new object[2];
-            temp32[0] = specInInternal;
-            temp32[1] = specInCurUser;
-            __vstaMethodArguments = temp32;
+            __vstaMethodArguments = new object[2];
+            __vstaMethodArguments[0] = specInInternal;
+            __vstaMethodArguments[1] = specInCurUser;
             if ((this.__vstaCacheFromInternalUnitsToCurUserUnits0 == null)) {
                 // The lookup matches the exact signature (object, object). If the host renames or
                 // retypes the method, GetMethod returns null and the cast call below throws.
@@ -115,10 +114,9 @@ namespace DALREZA {
         public short FromCurUserUnitsToInternalUnits(object specInCurUser, object specInInternal) {
             object[] __vstaMethodArguments;
             short __vstaReturnVal;
-            object[] temp33 = new object[2];
-            temp33[0] = specInCurUser;
-            temp33[1] = specInInternal;
-            __vstaMethodArguments = temp33;
+            __vstaMethodArguments = new object[2];
+            __vstaMethodArguments[0] = specInCurUser;
+            __vstaMethodArguments[1] = specInInternal;
             if ((this.__vstaCacheFromCurUserUnitsToInternalUnits1 == null)) {
                 this.__vstaCacheFromCurUserUnitsToInternalUnits1 = this.remoteType.GetMethod("FromCurUserUnitsToInternalUnits", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, ((System.Reflection.Binder)(null)), new System.Type[] {
                             typeof(object),
@@ -146,12 +144,11 @@ namespace DALREZA {
         public short GetCurUserUnitString(short unitOpID, short parIndex, ref string unitString, ref string paramName) {
             object[] __vstaMethodArguments;
             short __vstaReturnVal;
-            object[] temp34 = new object[4];
-            temp34[0] = unitOpID;
-            temp34[1] = parIndex;
-            temp34[2] = unitString;
-            temp34[3] = paramName;
-            __vstaMethodArguments = temp34;
+            __vstaMethodArguments = new object[4];
+            __vstaMethodArguments[0] = unitOpID;
+            __vstaMethodArguments[1] = parIndex;
+            __vstaMethodArguments[2] = unitString;
+            __vstaMethodArguments[3] = paramName;
             if ((this.__vstaCacheGetCurUserUnitString3 == null)) {
                 // MakeByRefType is needed so the lookup matches the host's ref string parameters.
                 // A plain typeof(string) would not find the method.
@@ -176,9 +173,8 @@ namespace DALREZA {
         public short GetNoOfParameters(short unitOpID) {
             object[] __vstaMethodArguments;
             short __vstaReturnVal;
-            object[] temp35 = new object[1];
-            temp35[0] = unitOpID;
-            __vstaMethodArguments = temp35;
+            __vstaMethodArguments = new object[1];
+            __vstaMethodArguments[0] = unitOpID;
             if ((this.__vstaCacheGetNoOfParameters4 == null)) {
                 this.__vstaCacheGetNoOfParameters4 = this.remoteType.GetMethod("GetNoOfParameters", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, ((System.Reflection.Binder)(null)), new System.Type[] {
                             typeof(short)}, ((System.Reflection.ParameterModifier[])(null)));
