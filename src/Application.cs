@@ -237,7 +237,7 @@ namespace DALREZA {
                 if ((__vstaCacheVBE4 == null)) {
                     __vstaCacheVBE4 = this.remoteType.GetProperty("VBE", (System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.GetProperty)), null, typeof(object), new System.Type[0], null);
                 }
-                object value = ((object)((System.Reflection.PropertyInfo)(__vstaCacheVBE4)).GetValue(this, args));
+                object value = ((System.Reflection.PropertyInfo)(__vstaCacheVBE4)).GetValue(this, args);
                 return value;
             }
         }

@@ -289,7 +289,7 @@ namespace DALREZA
             }
             // The result is passed through untyped. Callers must know what shape of data the host
             // returns for a flash.
-            object retValue = ((object)(((System.Reflection.MethodInfo)(this.__vstaCacheGetFlash0)).Invoke(this, objs)));
+            object retValue = ((System.Reflection.MethodInfo)(this.__vstaCacheGetFlash0)).Invoke(this, objs);
             return retValue;
         }
         
@@ -302,7 +302,7 @@ namespace DALREZA
             {
                 this.__vstaCacheGetStreamUnitConversion1 = this.remoteType.GetMethod("GetStreamUnitConversion", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new System.Type[0], null);
             }
-            object retValue = ((object)(((System.Reflection.MethodInfo)(this.__vstaCacheGetStreamUnitConversion1)).Invoke(this, objs)));
+            object retValue = ((System.Reflection.MethodInfo)(this.__vstaCacheGetStreamUnitConversion1)).Invoke(this, objs);
             return retValue;
         }
         
@@ -315,7 +315,7 @@ namespace DALREZA
             {
                 this.__vstaCacheGetCurUnitOp2 = this.remoteType.GetMethod("GetCurUnitOp", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new System.Type[0], null);
             }
-            object retValue = ((object)(((System.Reflection.MethodInfo)(this.__vstaCacheGetCurUnitOp2)).Invoke(this, objs)));
+            object retValue = ((System.Reflection.MethodInfo)(this.__vstaCacheGetCurUnitOp2)).Invoke(this, objs);
             return retValue;
         }
         
@@ -328,7 +328,7 @@ namespace DALREZA
             {
                 this.__vstaCacheGetEnthalpy3 = this.remoteType.GetMethod("GetEnthalpy", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new System.Type[0], null);
             }
-            object retValue = ((object)(((System.Reflection.MethodInfo)(this.__vstaCacheGetEnthalpy3)).Invoke(this, objs)));
+            object retValue = ((System.Reflection.MethodInfo)(this.__vstaCacheGetEnthalpy3)).Invoke(this, objs);
             return retValue;
         }
         
@@ -341,7 +341,7 @@ namespace DALREZA
             {
                 this.__vstaCacheGetKValues4 = this.remoteType.GetMethod("GetKValues", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new System.Type[0], null);
             }
-            object retValue = ((object)(((System.Reflection.MethodInfo)(this.__vstaCacheGetKValues4)).Invoke(this, objs)));
+            object retValue = ((System.Reflection.MethodInfo)(this.__vstaCacheGetKValues4)).Invoke(this, objs);
             return retValue;
         }
         
@@ -354,7 +354,7 @@ namespace DALREZA
             {
                 this.__vstaCacheGetFlowsheet5 = this.remoteType.GetMethod("GetFlowsheet", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new System.Type[0], null);
             }
-            object retValue = ((object)(((System.Reflection.MethodInfo)(this.__vstaCacheGetFlowsheet5)).Invoke(this, objs)));
+            object retValue = ((System.Reflection.MethodInfo)(this.__vstaCacheGetFlowsheet5)).Invoke(this, objs);
             return retValue;
         }
         
@@ -367,7 +367,7 @@ namespace DALREZA
             {
                 this.__vstaCacheGetStreamInfo6 = this.remoteType.GetMethod("GetStreamInfo", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new System.Type[0], null);
             }
-            object retValue = ((object)(((System.Reflection.MethodInfo)(this.__vstaCacheGetStreamInfo6)).Invoke(this, objs)));
+            object retValue = ((System.Reflection.MethodInfo)(this.__vstaCacheGetStreamInfo6)).Invoke(this, objs);
             return retValue;
         }
         
@@ -380,7 +380,7 @@ namespace DALREZA
             {
                 this.__vstaCacheGetStreamProperty7 = this.remoteType.GetMethod("GetStreamProperty", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new System.Type[0], null);
             }
-            object retValue = ((object)(((System.Reflection.MethodInfo)(this.__vstaCacheGetStreamProperty7)).Invoke(this, objs)));
+            object retValue = ((System.Reflection.MethodInfo)(this.__vstaCacheGetStreamProperty7)).Invoke(this, objs);
             return retValue;
         }
         
@@ -393,7 +393,7 @@ namespace DALREZA
             {
                 this.__vstaCacheGetUnitOpInfo8 = this.remoteType.GetMethod("GetUnitOpInfo", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new System.Type[0], null);
             }
-            object retValue = ((object)(((System.Reflection.MethodInfo)(this.__vstaCacheGetUnitOpInfo8)).Invoke(this, objs)));
+            object retValue = ((System.Reflection.MethodInfo)(this.__vstaCacheGetUnitOpInfo8)).Invoke(this, objs);
             return retValue;
         }
         
@@ -406,7 +406,7 @@ namespace DALREZA
             {
                 this.__vstaCacheGetUnitOpSpecUnitConversion9 = this.remoteType.GetMethod("GetUnitOpSpecUnitConversion", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new System.Type[0], null);
             }
-            object retValue = ((object)(((System.Reflection.MethodInfo)(this.__vstaCacheGetUnitOpSpecUnitConversion9)).Invoke(this, objs)));
+            object retValue = ((System.Reflection.MethodInfo)(this.__vstaCacheGetUnitOpSpecUnitConversion9)).Invoke(this, objs);
             return retValue;
         }
         
@@ -419,7 +419,7 @@ namespace DALREZA
             {
                 this.__vstaCacheGetEngUnitConversion10 = this.remoteType.GetMethod("GetEngUnitConversion", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new System.Type[0], null);
             }
-            object retValue = ((object)(((System.Reflection.MethodInfo)(this.__vstaCacheGetEngUnitConversion10)).Invoke(this, objs)));
+            object retValue = ((System.Reflection.MethodInfo)(this.__vstaCacheGetEngUnitConversion10)).Invoke(this, objs);
             return retValue;
         }
         
@@ -432,7 +432,7 @@ namespace DALREZA
             {
                 this.__vstaCacheGetCompPPData11 = this.remoteType.GetMethod("GetCompPPData", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new System.Type[0], null);
             }
-            object retValue = ((object)(((System.Reflection.MethodInfo)(this.__vstaCacheGetCompPPData11)).Invoke(this, objs)));
+            object retValue = ((System.Reflection.MethodInfo)(this.__vstaCacheGetCompPPData11)).Invoke(this, objs);
             return retValue;
         }
         
@@ -713,7 +713,7 @@ namespace DALREZA
                     // declared as object. The value is handed back without any further wrapping.
                     this.__vstaCacheVBE4 = this.remoteType.GetProperty("VBE", BindingFlags.Instance | BindingFlags.Public | BindingFlags.GetProperty, null, typeof(object), new System.Type[0], null);
                 }
-                object retValue = ((object)(((System.Reflection.PropertyInfo)(this.__vstaCacheVBE4)).GetValue(this, objs)));
+                object retValue = ((System.Reflection.PropertyInfo)(this.__vstaCacheVBE4)).GetValue(this, objs);
                 return retValue;
             }
         }

@@ -525,15 +525,15 @@ namespace DALREZA
             ((System.Reflection.MethodInfo)(this.__vstaCacheGetCurUserUnitString4)).Invoke(this, paramList);
             // Each slot is reassigned even if the call left it unchanged. An input value the
             // remote side did not touch therefore comes back as it went in.
-            tempUnit = ((object)(paramList[0]));
-            presUnit = ((object)(paramList[1]));
-            enthUnit = ((object)(paramList[2]));
-            tMoleRateUnit = ((object)(paramList[3]));
-            tMassRateUnit = ((object)(paramList[4]));
-            tStdLVolRateUnit = ((object)(paramList[5]));
-            tStdVVolRateUnit = ((object)(paramList[6]));
-            compUnit = ((object)(paramList[7]));
-            compCate = ((object)(paramList[8]));
+            tempUnit = paramList[0];
+            presUnit = paramList[1];
+            enthUnit = paramList[2];
+            tMoleRateUnit = paramList[3];
+            tMassRateUnit = paramList[4];
+            tStdLVolRateUnit = paramList[5];
+            tStdVVolRateUnit = paramList[6];
+            compUnit = paramList[7];
+            compCate = paramList[8];
         }
     }
 }

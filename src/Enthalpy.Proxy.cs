@@ -31,7 +31,7 @@ namespace DALREZA
             {
                 // Only the first assignment takes effect; later sets are ignored, so the cached
                 // MemberInfo fields always match the type they were looked up on.
-                if (((System.Type)(this.remoteType)) == null)
+                if (this.remoteType == null)
                 {
                     this.remoteType = value;
                     // Walks up the base types until the one named exactly "DALREZA.Enthalpy" is
@@ -62,11 +62,11 @@ namespace DALREZA
                     Microsoft.VisualStudio.Tools.Applications.TypeInfrastructureManager typeInfrastructureManager)
         {
             this.remoteObject = null;
-            if (((System.AddIn.Contract.IContract)(contract)) == null)
+            if (contract == null)
             {
                 throw new System.ArgumentNullException("contract");
             }
-            if (((Microsoft.VisualStudio.Tools.Applications.TypeInfrastructureManager)(typeInfrastructureManager)) == null)
+            if (typeInfrastructureManager == null)
             {
                 throw new System.ArgumentNullException("typeInfrastructureManager");
             }
@@ -96,12 +96,12 @@ namespace DALREZA
         public short GetNoOfComponents()
         {
             System.Object[] paramsArray = new System.Object[0];
-            if (((System.Reflection.MemberInfo)(this.__vstaCacheGetNoOfComponents0)) == null)
+            if (this.__vstaCacheGetNoOfComponents0 == null)
             {
                 // Looked up once per proxy by exact empty signature and cached. If the remote type
                 // has no such public method, the cache stays null and Invoke throws
                 // NullReferenceException on every call.
-                this.__vstaCacheGetNoOfComponents0 = this.remoteType.GetMethod("GetNoOfComponents", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, ((System.Reflection.Binder)(null)), new System.Type[0], ((System.Reflection.ParameterModifier[])(null)));
+                this.__vstaCacheGetNoOfComponents0 = this.remoteType.GetMethod("GetNoOfComponents", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, new System.Type[0], null);
             }
             // Invoked on this proxy rather than on the remote object, so the call goes through the
             // remote type's reflection layer. The boxed result must be a short, or the cast throws
@@ -118,14 +118,14 @@ namespace DALREZA
             // Passed through unchanged as object; its expected shape, such as an array holding one
             // flow per component, is left to the host.
             paramsArray[2] = compFlowLbmol_Hr;
-            if (((System.Reflection.MemberInfo)(this.__vstaCacheDefineStream1)) == null)
+            if (this.__vstaCacheDefineStream1 == null)
             {
                 // The signature must match float, float, object exactly, so a host overload with
                 // other parameter types is not chosen.
-                this.__vstaCacheDefineStream1 = this.remoteType.GetMethod("DefineStream", (System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod), ((System.Reflection.Binder)(null)), new System.Type[3] {
+                this.__vstaCacheDefineStream1 = this.remoteType.GetMethod("DefineStream", (System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod), null, new System.Type[3] {
                             typeof(float),
                             typeof(float),
-                            typeof(object)}, ((System.Reflection.ParameterModifier[])(null)));
+                            typeof(object)}, null);
             }
             short retVal = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheDefineStream1)).Invoke(this, paramsArray)));
             return retVal;
@@ -137,12 +137,12 @@ namespace DALREZA
             // The by-ref value travels in the array, and Invoke writes the callee's output back
             // into this slot.
             paramsArray[0] = enthBtu_Hr;
-            if (((System.Reflection.MemberInfo)(this.__vstaCacheCalculateLiquidEnthalpy2)) == null)
+            if (this.__vstaCacheCalculateLiquidEnthalpy2 == null)
             {
                 // MakeByRefType is needed so the lookup matches the host's ref float parameter
                 // rather than a by-value float.
-                this.__vstaCacheCalculateLiquidEnthalpy2 = this.remoteType.GetMethod("CalculateLiquidEnthalpy", (System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod), ((System.Reflection.Binder)(null)), new System.Type[1] {
-                            typeof(float).MakeByRefType()}, ((System.Reflection.ParameterModifier[])(null)));
+                this.__vstaCacheCalculateLiquidEnthalpy2 = this.remoteType.GetMethod("CalculateLiquidEnthalpy", (System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod), null, new System.Type[1] {
+                            typeof(float).MakeByRefType()}, null);
             }
             short retVal = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheCalculateLiquidEnthalpy2)).Invoke(this, paramsArray)));
             // Copies the value the host wrote back into the caller's ref argument. Without this
@@ -155,10 +155,10 @@ namespace DALREZA
         {
             System.Object[] paramsArray = new System.Object[1];
             paramsArray[0] = enthBtu_Hr;
-            if (((System.Reflection.MemberInfo)(this.__vstaCacheCalculateVaporEnthalpy3)) == null)
+            if (this.__vstaCacheCalculateVaporEnthalpy3 == null)
             {
-                this.__vstaCacheCalculateVaporEnthalpy3 = this.remoteType.GetMethod("CalculateVaporEnthalpy", (System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod), ((System.Reflection.Binder)(null)), new System.Type[1] {
-                            typeof(float).MakeByRefType()}, ((System.Reflection.ParameterModifier[])(null)));
+                this.__vstaCacheCalculateVaporEnthalpy3 = this.remoteType.GetMethod("CalculateVaporEnthalpy", (System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod), null, new System.Type[1] {
+                            typeof(float).MakeByRefType()}, null);
             }
             short retVal = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheCalculateVaporEnthalpy3)).Invoke(this, paramsArray)));
             // Copies the value written back by the host into the ref argument, the same as for the

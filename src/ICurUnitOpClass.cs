@@ -91,7 +91,7 @@ namespace DALREZA {
             short __vstaReturnVal;
             __vstaMethodArguments = new object[0];
             if ((this.__vstaCacheGetNoOfInlets0 == null)) {
-                this.__vstaCacheGetNoOfInlets0 = this.remoteType.GetMethod("GetNoOfInlets", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, ((System.Reflection.Binder)(null)), new System.Type[0], ((System.Reflection.ParameterModifier[])(null)));
+                this.__vstaCacheGetNoOfInlets0 = this.remoteType.GetMethod("GetNoOfInlets", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, new System.Type[0], null);
             }
             __vstaReturnVal = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheGetNoOfInlets0)).Invoke(this, __vstaMethodArguments)));
             return __vstaReturnVal;
@@ -108,8 +108,8 @@ namespace DALREZA {
             __vstaMethodArguments = new object[1];
             __vstaMethodArguments[0] = inletIDs;
             if ((this.__vstaCacheGetInletIDs1 == null)) {
-                this.__vstaCacheGetInletIDs1 = this.remoteType.GetMethod("GetInletIDs", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, ((System.Reflection.Binder)(null)), new System.Type[] {
-                            typeof(object)}, ((System.Reflection.ParameterModifier[])(null)));
+                this.__vstaCacheGetInletIDs1 = this.remoteType.GetMethod("GetInletIDs", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, new System.Type[] {
+                            typeof(object)}, null);
             }
             __vstaReturnVal = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheGetInletIDs1)).Invoke(this, __vstaMethodArguments)));
             return __vstaReturnVal;
@@ -120,7 +120,7 @@ namespace DALREZA {
             short __vstaReturnVal;
             __vstaMethodArguments = new object[0];
             if ((this.__vstaCacheGetNoOfOutlets2 == null)) {
-                this.__vstaCacheGetNoOfOutlets2 = this.remoteType.GetMethod("GetNoOfOutlets", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, ((System.Reflection.Binder)(null)), new System.Type[0], ((System.Reflection.ParameterModifier[])(null)));
+                this.__vstaCacheGetNoOfOutlets2 = this.remoteType.GetMethod("GetNoOfOutlets", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, new System.Type[0], null);
             }
             __vstaReturnVal = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheGetNoOfOutlets2)).Invoke(this, __vstaMethodArguments)));
             return __vstaReturnVal;
@@ -135,8 +135,8 @@ namespace DALREZA {
             __vstaMethodArguments = new object[1];
             __vstaMethodArguments[0] = outletIDs;
             if ((this.__vstaCacheGetOutletIDs3 == null)) {
-                this.__vstaCacheGetOutletIDs3 = this.remoteType.GetMethod("GetOutletIDs", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, ((System.Reflection.Binder)(null)), new System.Type[] {
-                            typeof(object)}, ((System.Reflection.ParameterModifier[])(null)));
+                this.__vstaCacheGetOutletIDs3 = this.remoteType.GetMethod("GetOutletIDs", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, new System.Type[] {
+                            typeof(object)}, null);
             }
             __vstaReturnVal = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheGetOutletIDs3)).Invoke(this, __vstaMethodArguments)));
             return __vstaReturnVal;
@@ -147,7 +147,7 @@ namespace DALREZA {
             short __vstaReturnVal;
             __vstaMethodArguments = new object[0];
             if ((this.__vstaCacheGetCurUnitOpID4 == null)) {
-                this.__vstaCacheGetCurUnitOpID4 = this.remoteType.GetMethod("GetCurUnitOpID", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, ((System.Reflection.Binder)(null)), new System.Type[0], ((System.Reflection.ParameterModifier[])(null)));
+                this.__vstaCacheGetCurUnitOpID4 = this.remoteType.GetMethod("GetCurUnitOpID", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, new System.Type[0], null);
             }
             __vstaReturnVal = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheGetCurUnitOpID4)).Invoke(this, __vstaMethodArguments)));
             return __vstaReturnVal;
@@ -162,7 +162,7 @@ namespace DALREZA {
             int __vstaReturnVal;
             __vstaMethodArguments = new object[0];
             if ((this.__vstaCacheGetLoopCount5 == null)) {
-                this.__vstaCacheGetLoopCount5 = this.remoteType.GetMethod("GetLoopCount", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, ((System.Reflection.Binder)(null)), new System.Type[0], ((System.Reflection.ParameterModifier[])(null)));
+                this.__vstaCacheGetLoopCount5 = this.remoteType.GetMethod("GetLoopCount", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, new System.Type[0], null);
             }
             __vstaReturnVal = ((int)(((System.Reflection.MethodInfo)(this.__vstaCacheGetLoopCount5)).Invoke(this, __vstaMethodArguments)));
             return __vstaReturnVal;
@@ -173,7 +173,7 @@ namespace DALREZA {
             int __vstaReturnVal;
             __vstaMethodArguments = new object[0];
             if ((this.__vstaCacheGetLoopLimit6 == null)) {
-                this.__vstaCacheGetLoopLimit6 = this.remoteType.GetMethod("GetLoopLimit", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, ((System.Reflection.Binder)(null)), new System.Type[0], ((System.Reflection.ParameterModifier[])(null)));
+                this.__vstaCacheGetLoopLimit6 = this.remoteType.GetMethod("GetLoopLimit", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, new System.Type[0], null);
             }
             __vstaReturnVal = ((int)(((System.Reflection.MethodInfo)(this.__vstaCacheGetLoopLimit6)).Invoke(this, __vstaMethodArguments)));
             return __vstaReturnVal;
@@ -184,7 +184,7 @@ namespace DALREZA {
             short __vstaReturnVal;
             __vstaMethodArguments = new object[0];
             if ((this.__vstaCacheGetRerunFlowsheetFlag7 == null)) {
-                this.__vstaCacheGetRerunFlowsheetFlag7 = this.remoteType.GetMethod("GetRerunFlowsheetFlag", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, ((System.Reflection.Binder)(null)), new System.Type[0], ((System.Reflection.ParameterModifier[])(null)));
+                this.__vstaCacheGetRerunFlowsheetFlag7 = this.remoteType.GetMethod("GetRerunFlowsheetFlag", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, new System.Type[0], null);
             }
             __vstaReturnVal = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheGetRerunFlowsheetFlag7)).Invoke(this, __vstaMethodArguments)));
             return __vstaReturnVal;
@@ -200,8 +200,8 @@ namespace DALREZA {
             __vstaMethodArguments = new object[1];
             __vstaMethodArguments[0] = rerunIfOne;
             if ((this.__vstaCacheSetRerunFlowsheetFlag8 == null)) {
-                this.__vstaCacheSetRerunFlowsheetFlag8 = this.remoteType.GetMethod("SetRerunFlowsheetFlag", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, ((System.Reflection.Binder)(null)), new System.Type[] {
-                            typeof(short)}, ((System.Reflection.ParameterModifier[])(null)));
+                this.__vstaCacheSetRerunFlowsheetFlag8 = this.remoteType.GetMethod("SetRerunFlowsheetFlag", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, new System.Type[] {
+                            typeof(short)}, null);
             }
             __vstaReturnVal = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheSetRerunFlowsheetFlag8)).Invoke(this, __vstaMethodArguments)));
             return __vstaReturnVal;
@@ -217,8 +217,8 @@ namespace DALREZA {
             __vstaMethodArguments = new object[1];
             __vstaMethodArguments[0] = compLbmol;
             if ((this.__vstaCacheGetReactorLiquidPhase9 == null)) {
-                this.__vstaCacheGetReactorLiquidPhase9 = this.remoteType.GetMethod("GetReactorLiquidPhase", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, ((System.Reflection.Binder)(null)), new System.Type[] {
-                            typeof(object)}, ((System.Reflection.ParameterModifier[])(null)));
+                this.__vstaCacheGetReactorLiquidPhase9 = this.remoteType.GetMethod("GetReactorLiquidPhase", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, new System.Type[] {
+                            typeof(object)}, null);
             }
             __vstaReturnVal = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheGetReactorLiquidPhase9)).Invoke(this, __vstaMethodArguments)));
             return __vstaReturnVal;
@@ -230,8 +230,8 @@ namespace DALREZA {
             __vstaMethodArguments = new object[1];
             __vstaMethodArguments[0] = compLbmol;
             if ((this.__vstaCacheGetReactorVaporPhase10 == null)) {
-                this.__vstaCacheGetReactorVaporPhase10 = this.remoteType.GetMethod("GetReactorVaporPhase", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, ((System.Reflection.Binder)(null)), new System.Type[] {
-                            typeof(object)}, ((System.Reflection.ParameterModifier[])(null)));
+                this.__vstaCacheGetReactorVaporPhase10 = this.remoteType.GetMethod("GetReactorVaporPhase", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, new System.Type[] {
+                            typeof(object)}, null);
             }
             __vstaReturnVal = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheGetReactorVaporPhase10)).Invoke(this, __vstaMethodArguments)));
             return __vstaReturnVal;
@@ -247,8 +247,8 @@ namespace DALREZA {
             __vstaMethodArguments = new object[1];
             __vstaMethodArguments[0] = msg;
             if ((this.__vstaCacheSetRunTimeMessage11 == null)) {
-                this.__vstaCacheSetRunTimeMessage11 = this.remoteType.GetMethod("SetRunTimeMessage", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, ((System.Reflection.Binder)(null)), new System.Type[] {
-                            typeof(object)}, ((System.Reflection.ParameterModifier[])(null)));
+                this.__vstaCacheSetRunTimeMessage11 = this.remoteType.GetMethod("SetRunTimeMessage", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, new System.Type[] {
+                            typeof(object)}, null);
             }
             // Exceptions thrown by the host arrive wrapped in TargetInvocationException.
             __vstaReturnVal = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheSetRunTimeMessage11)).Invoke(this, __vstaMethodArguments)));

@@ -73,7 +73,7 @@ namespace DALREZA {
             short __vstaReturnVal;
             __vstaMethodArguments = new object[0];
             if ((this.__vstaCacheGetNoOfComponents0 == null)) {
-                this.__vstaCacheGetNoOfComponents0 = this.remoteType.GetMethod("GetNoOfComponents", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, ((System.Reflection.Binder)(null)), new System.Type[0], ((System.Reflection.ParameterModifier[])(null)));
+                this.__vstaCacheGetNoOfComponents0 = this.remoteType.GetMethod("GetNoOfComponents", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, new System.Type[0], null);
             }
             __vstaReturnVal = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheGetNoOfComponents0)).Invoke(this, __vstaMethodArguments)));
             return __vstaReturnVal;
@@ -94,10 +94,10 @@ namespace DALREZA {
             if ((this.__vstaCacheDefineStream1 == null)) {
                 // The lookup requires the exact parameter types (float, float, object). Passing a
                 // double would not match this signature.
-                this.__vstaCacheDefineStream1 = this.remoteType.GetMethod("DefineStream", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, ((System.Reflection.Binder)(null)), new System.Type[] {
+                this.__vstaCacheDefineStream1 = this.remoteType.GetMethod("DefineStream", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, new System.Type[] {
                             typeof(float),
                             typeof(float),
-                            typeof(object)}, ((System.Reflection.ParameterModifier[])(null)));
+                            typeof(object)}, null);
             }
             __vstaReturnVal = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheDefineStream1)).Invoke(this, __vstaMethodArguments)));
             return __vstaReturnVal;
@@ -113,8 +113,8 @@ namespace DALREZA {
             __vstaMethodArguments = new object[1];
             __vstaMethodArguments[0] = enthBtu_Hr;
             if ((this.__vstaCacheCalculateLiquidEnthalpy2 == null)) {
-                this.__vstaCacheCalculateLiquidEnthalpy2 = this.remoteType.GetMethod("CalculateLiquidEnthalpy", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, ((System.Reflection.Binder)(null)), new System.Type[] {
-                            typeof(float).MakeByRefType()}, ((System.Reflection.ParameterModifier[])(null)));
+                this.__vstaCacheCalculateLiquidEnthalpy2 = this.remoteType.GetMethod("CalculateLiquidEnthalpy", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, new System.Type[] {
+                            typeof(float).MakeByRefType()}, null);
             }
             __vstaReturnVal = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheCalculateLiquidEnthalpy2)).Invoke(this, __vstaMethodArguments)));
             // The result is unboxed from slot 0 because reflection writes ref results back into
@@ -134,8 +134,8 @@ namespace DALREZA {
             __vstaMethodArguments = new object[1];
             __vstaMethodArguments[0] = enthBtu_Hr;
             if ((this.__vstaCacheCalculateVaporEnthalpy3 == null)) {
-                this.__vstaCacheCalculateVaporEnthalpy3 = this.remoteType.GetMethod("CalculateVaporEnthalpy", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, ((System.Reflection.Binder)(null)), new System.Type[] {
-                            typeof(float).MakeByRefType()}, ((System.Reflection.ParameterModifier[])(null)));
+                this.__vstaCacheCalculateVaporEnthalpy3 = this.remoteType.GetMethod("CalculateVaporEnthalpy", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, new System.Type[] {
+                            typeof(float).MakeByRefType()}, null);
             }
             __vstaReturnVal = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheCalculateVaporEnthalpy3)).Invoke(this, __vstaMethodArguments)));
             enthBtu_Hr = ((float)(__vstaMethodArguments[0]));

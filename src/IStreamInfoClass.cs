@@ -418,17 +418,17 @@ namespace DALREZA
                             typeof(object).MakeByRefType()}, null);
             }
             ((System.Reflection.MethodInfo)(this.__vstaCacheGetCurUserUnitString10)).Invoke(this, __vstaParams);
-            // Copied back in slot order 0 to 8. The casts to object cannot fail, so a null result
+            // Copied back in slot order 0 to 8. Each slot is an object, so a null result
             // simply becomes null.
-            tempUnit = ((object)(__vstaParams[0]));
-            presUnit = ((object)(__vstaParams[1]));
-            enthUnit = ((object)(__vstaParams[2]));
-            tMoleRateUnit = ((object)(__vstaParams[3]));
-            tMassRateUnit = ((object)(__vstaParams[4]));
-            tStdLVolRateUnit = ((object)(__vstaParams[5]));
-            tStdVVolRateUnit = ((object)(__vstaParams[6]));
-            compUnit = ((object)(__vstaParams[7]));
-            compCate = ((object)(__vstaParams[8]));
+            tempUnit = __vstaParams[0];
+            presUnit = __vstaParams[1];
+            enthUnit = __vstaParams[2];
+            tMoleRateUnit = __vstaParams[3];
+            tMassRateUnit = __vstaParams[4];
+            tStdLVolRateUnit = __vstaParams[5];
+            tStdVVolRateUnit = __vstaParams[6];
+            compUnit = __vstaParams[7];
+            compCate = __vstaParams[8];
         }
         
         /// <summary>

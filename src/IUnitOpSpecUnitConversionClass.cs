@@ -96,9 +96,9 @@ namespace DALREZA {
             if ((this.__vstaCacheFromInternalUnitsToCurUserUnits0 == null)) {
                 // The lookup matches the exact signature (object, object). If the host renames or
                 // retypes the method, GetMethod returns null and the cast call below throws.
-                this.__vstaCacheFromInternalUnitsToCurUserUnits0 = this.remoteType.GetMethod("FromInternalUnitsToCurUserUnits", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, ((System.Reflection.Binder)(null)), new System.Type[] {
+                this.__vstaCacheFromInternalUnitsToCurUserUnits0 = this.remoteType.GetMethod("FromInternalUnitsToCurUserUnits", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, new System.Type[] {
                             typeof(object),
-                            typeof(object)}, ((System.Reflection.ParameterModifier[])(null)));
+                            typeof(object)}, null);
             }
             // Exceptions thrown by the host method reach the caller wrapped in
             // TargetInvocationException. The unboxing cast requires the host to return exactly a
@@ -118,9 +118,9 @@ namespace DALREZA {
             __vstaMethodArguments[0] = specInCurUser;
             __vstaMethodArguments[1] = specInInternal;
             if ((this.__vstaCacheFromCurUserUnitsToInternalUnits1 == null)) {
-                this.__vstaCacheFromCurUserUnitsToInternalUnits1 = this.remoteType.GetMethod("FromCurUserUnitsToInternalUnits", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, ((System.Reflection.Binder)(null)), new System.Type[] {
+                this.__vstaCacheFromCurUserUnitsToInternalUnits1 = this.remoteType.GetMethod("FromCurUserUnitsToInternalUnits", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, new System.Type[] {
                             typeof(object),
-                            typeof(object)}, ((System.Reflection.ParameterModifier[])(null)));
+                            typeof(object)}, null);
             }
             __vstaReturnVal = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheFromCurUserUnitsToInternalUnits1)).Invoke(this, __vstaMethodArguments)));
             return __vstaReturnVal;
@@ -131,7 +131,7 @@ namespace DALREZA {
             short __vstaReturnVal;
             __vstaMethodArguments = new object[0];
             if ((this.__vstaCacheGetUnitOpSpecArrayDimension2 == null)) {
-                this.__vstaCacheGetUnitOpSpecArrayDimension2 = this.remoteType.GetMethod("GetUnitOpSpecArrayDimension", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, ((System.Reflection.Binder)(null)), new System.Type[0], ((System.Reflection.ParameterModifier[])(null)));
+                this.__vstaCacheGetUnitOpSpecArrayDimension2 = this.remoteType.GetMethod("GetUnitOpSpecArrayDimension", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, new System.Type[0], null);
             }
             __vstaReturnVal = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheGetUnitOpSpecArrayDimension2)).Invoke(this, __vstaMethodArguments)));
             return __vstaReturnVal;
@@ -152,11 +152,11 @@ namespace DALREZA {
             if ((this.__vstaCacheGetCurUserUnitString3 == null)) {
                 // MakeByRefType is needed so the lookup matches the host's ref string parameters.
                 // A plain typeof(string) would not find the method.
-                this.__vstaCacheGetCurUserUnitString3 = this.remoteType.GetMethod("GetCurUserUnitString", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, ((System.Reflection.Binder)(null)), new System.Type[] {
+                this.__vstaCacheGetCurUserUnitString3 = this.remoteType.GetMethod("GetCurUserUnitString", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, new System.Type[] {
                             typeof(short),
                             typeof(short),
                             typeof(string).MakeByRefType(),
-                            typeof(string).MakeByRefType()}, ((System.Reflection.ParameterModifier[])(null)));
+                            typeof(string).MakeByRefType()}, null);
             }
             __vstaReturnVal = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheGetCurUserUnitString3)).Invoke(this, __vstaMethodArguments)));
             // The results are read from slots 2 and 3 because reflection writes ref results back
@@ -176,8 +176,8 @@ namespace DALREZA {
             __vstaMethodArguments = new object[1];
             __vstaMethodArguments[0] = unitOpID;
             if ((this.__vstaCacheGetNoOfParameters4 == null)) {
-                this.__vstaCacheGetNoOfParameters4 = this.remoteType.GetMethod("GetNoOfParameters", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, ((System.Reflection.Binder)(null)), new System.Type[] {
-                            typeof(short)}, ((System.Reflection.ParameterModifier[])(null)));
+                this.__vstaCacheGetNoOfParameters4 = this.remoteType.GetMethod("GetNoOfParameters", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, new System.Type[] {
+                            typeof(short)}, null);
             }
             __vstaReturnVal = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheGetNoOfParameters4)).Invoke(this, __vstaMethodArguments)));
             return __vstaReturnVal;

@@ -102,7 +102,7 @@ get
                 {
                     // The lookup requires a public instance property with no index parameters and
                     // this exact return type; a different return type would not match.
-                    this.__vstaCacheApplication2 = this.remoteType.GetProperty("Application", (System.Reflection.BindingFlags)(System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.GetProperty)), null, typeof(DALREZA.IDualApplication), new System.Type[0], null);
+                    this.__vstaCacheApplication2 = this.remoteType.GetProperty("Application", (System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.GetProperty)), null, typeof(DALREZA.IDualApplication), new System.Type[0], null);
                 }
                 DALREZA.IDualApplication value = ((DALREZA.IDualApplication)(((System.Reflection.PropertyInfo)(this.__vstaCacheApplication2)).GetValue(this, args)));
                 return value;
@@ -116,7 +116,7 @@ get
                 object[] args = new object[0];
                 if ((this.__vstaCacheParent3 == null))
                 {
-                    this.__vstaCacheParent3 = this.remoteType.GetProperty("Parent", (System.Reflection.BindingFlags)(System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.GetProperty)), null, typeof(DALREZA.IDualApplication), new System.Type[0], null);
+                    this.__vstaCacheParent3 = this.remoteType.GetProperty("Parent", (System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.GetProperty)), null, typeof(DALREZA.IDualApplication), new System.Type[0], null);
                 }
                 DALREZA.IDualApplication value = ((DALREZA.IDualApplication)(((System.Reflection.PropertyInfo)(this.__vstaCacheParent3)).GetValue(this, args)));
                 return value;
@@ -131,7 +131,7 @@ get
                 if ((this.__vstaCacheName4 == null))
                 {
                     // Lookup matches only a string-typed, non-indexed property named Name.
-                    this.__vstaCacheName4 = this.remoteType.GetProperty("Name", (System.Reflection.BindingFlags)(System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.GetProperty)), null, typeof(string), new System.Type[0], null);
+                    this.__vstaCacheName4 = this.remoteType.GetProperty("Name", (System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.GetProperty)), null, typeof(string), new System.Type[0], null);
                 }
                 string value = ((string)(((System.Reflection.PropertyInfo)(this.__vstaCacheName4)).GetValue(this, args)));
                 return value;
@@ -144,7 +144,7 @@ public void Save()
             if ((this.__vstaCacheSave0 == null))
             {
                 // Lookup matches only a public instance overload taking no parameters.
-                this.__vstaCacheSave0 = this.remoteType.GetMethod("Save", (System.Reflection.BindingFlags)(System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[0], null);
+                this.__vstaCacheSave0 = this.remoteType.GetMethod("Save", (System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[0], null);
             }
             ((System.Reflection.MethodInfo)(this.__vstaCacheSave0)).Invoke(this, args);
         }
@@ -154,7 +154,7 @@ public string Diagnostic()
             object[] args = new object[0];
             if ((this.__vstaCacheDiagnostic1 == null))
             {
-                this.__vstaCacheDiagnostic1 = this.remoteType.GetMethod("Diagnostic", (System.Reflection.BindingFlags)(System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[0], null);
+                this.__vstaCacheDiagnostic1 = this.remoteType.GetMethod("Diagnostic", (System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[0], null);
             }
             string value = ((string)(((System.Reflection.MethodInfo)(this.__vstaCacheDiagnostic1)).Invoke(this, args)));
             return value;
@@ -244,7 +244,7 @@ get
                 object[] args = new object[0];
                 if ((this.__vstaCacheApplication2 == null))
                 {
-                    this.__vstaCacheApplication2 = this.remoteType.GetProperty("Application", (System.Reflection.BindingFlags)(System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.GetProperty)), null, typeof(DALREZA.IDualApplication), new System.Type[0], null);
+                    this.__vstaCacheApplication2 = this.remoteType.GetProperty("Application", (System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.GetProperty)), null, typeof(DALREZA.IDualApplication), new System.Type[0], null);
                 }
                 DALREZA.IDualApplication value = ((DALREZA.IDualApplication)(((System.Reflection.PropertyInfo)(this.__vstaCacheApplication2)).GetValue(this, args)));
                 return value;
@@ -258,7 +258,7 @@ get
                 object[] args = new object[0];
                 if ((this.__vstaCacheParent3 == null))
                 {
-                    this.__vstaCacheParent3 = this.remoteType.GetProperty("Parent", (System.Reflection.BindingFlags)(System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.GetProperty)), null, typeof(DALREZA.IDualApplication), new System.Type[0], null);
+                    this.__vstaCacheParent3 = this.remoteType.GetProperty("Parent", (System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.GetProperty)), null, typeof(DALREZA.IDualApplication), new System.Type[0], null);
                 }
                 DALREZA.IDualApplication value = ((DALREZA.IDualApplication)(((System.Reflection.PropertyInfo)(this.__vstaCacheParent3)).GetValue(this, args)));
                 return value;
@@ -272,7 +272,7 @@ get
                 object[] args = new object[0];
                 if ((this.__vstaCacheName4 == null))
                 {
-                    this.__vstaCacheName4 = this.remoteType.GetProperty("Name", (System.Reflection.BindingFlags)(System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.GetProperty)), null, typeof(string), new System.Type[0], null);
+                    this.__vstaCacheName4 = this.remoteType.GetProperty("Name", (System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.GetProperty)), null, typeof(string), new System.Type[0], null);
                 }
                 string value = ((string)(((System.Reflection.PropertyInfo)(this.__vstaCacheName4)).GetValue(this, args)));
                 return value;
@@ -284,7 +284,7 @@ public void Save()
             object[] args = new object[0];
             if ((this.__vstaCacheSave0 == null))
             {
-                this.__vstaCacheSave0 = this.remoteType.GetMethod("Save", (System.Reflection.BindingFlags)(System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[0], null);
+                this.__vstaCacheSave0 = this.remoteType.GetMethod("Save", (System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[0], null);
             }
             ((System.Reflection.MethodInfo)(this.__vstaCacheSave0)).Invoke(this, args);
         }
@@ -294,7 +294,7 @@ public string Diagnostic()
             object[] args = new object[0];
             if ((this.__vstaCacheDiagnostic1 == null))
             {
-                this.__vstaCacheDiagnostic1 = this.remoteType.GetMethod("Diagnostic", (System.Reflection.BindingFlags)(System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[0], null);
+                this.__vstaCacheDiagnostic1 = this.remoteType.GetMethod("Diagnostic", (System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[0], null);
             }
             string value = ((string)(((System.Reflection.MethodInfo)(this.__vstaCacheDiagnostic1)).Invoke(this, args)));
             return value;
@@ -389,7 +389,7 @@ public int GetNoOfComponents()
             object[] args = new object[0];
             if ((this.__vstaCacheGetNoOfComponents0 == null))
             {
-                this.__vstaCacheGetNoOfComponents0 = this.remoteType.GetMethod("GetNoOfComponents", (System.Reflection.BindingFlags)(System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[0], null);
+                this.__vstaCacheGetNoOfComponents0 = this.remoteType.GetMethod("GetNoOfComponents", (System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[0], null);
             }
             // The unboxing cast requires the host to return exactly an int. Any other boxed
             // numeric type throws InvalidCastException.
@@ -413,7 +413,7 @@ public short DefineFeedStream(float tempR, float presPsia, float enthBtu_Hr, obj
                 // Parameter types must match exactly, so the temperature, pressure and enthalpy
                 // must be float (Single), not double. The fourth argument is typed object, so any
                 // array or value can be passed through.
-                this.__vstaCacheDefineFeedStream1 = this.remoteType.GetMethod("DefineFeedStream", (System.Reflection.BindingFlags)(System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[] {
+                this.__vstaCacheDefineFeedStream1 = this.remoteType.GetMethod("DefineFeedStream", (System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[] {
                                 typeof(float),
                                 typeof(float),
                                 typeof(float),
@@ -434,7 +434,7 @@ public short CalculateHPFlash(float enthBtu_Hr, float presPsia)
                     presPsia};
             if ((this.__vstaCacheCalculateHPFlash2 == null))
             {
-                this.__vstaCacheCalculateHPFlash2 = this.remoteType.GetMethod("CalculateHPFlash", (System.Reflection.BindingFlags)(System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[] {
+                this.__vstaCacheCalculateHPFlash2 = this.remoteType.GetMethod("CalculateHPFlash", (System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[] {
                                 typeof(float),
                                 typeof(float)}, null);
             }
@@ -459,7 +459,7 @@ public short GetVaporStream(ref float tempR, ref float presPsia, ref float enthB
                 // The first four parameters are looked up as by-reference floats with
                 // MakeByRefType. Without it, the lookup would not match a signature that returns
                 // values through those parameters.
-                this.__vstaCacheGetVaporStream3 = this.remoteType.GetMethod("GetVaporStream", (System.Reflection.BindingFlags)(System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[] {
+                this.__vstaCacheGetVaporStream3 = this.remoteType.GetMethod("GetVaporStream", (System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[] {
                                 typeof(float).MakeByRefType(),
                                 typeof(float).MakeByRefType(),
                                 typeof(float).MakeByRefType(),
@@ -482,7 +482,7 @@ public float GetMoleVaporFraction()
             object[] args = new object[0];
             if ((this.__vstaCacheGetMoleVaporFraction4 == null))
             {
-                this.__vstaCacheGetMoleVaporFraction4 = this.remoteType.GetMethod("GetMoleVaporFraction", (System.Reflection.BindingFlags)(System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[0], null);
+                this.__vstaCacheGetMoleVaporFraction4 = this.remoteType.GetMethod("GetMoleVaporFraction", (System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[0], null);
             }
             // The host must return a boxed float (Single) for this unboxing cast to succeed.
             float value = ((float)(((System.Reflection.MethodInfo)(this.__vstaCacheGetMoleVaporFraction4)).Invoke(this, args)));
@@ -497,7 +497,7 @@ public float GetCalculatedHeatDuty()
             object[] args = new object[0];
             if ((this.__vstaCacheGetCalculatedHeatDuty5 == null))
             {
-                this.__vstaCacheGetCalculatedHeatDuty5 = this.remoteType.GetMethod("GetCalculatedHeatDuty", (System.Reflection.BindingFlags)(System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[0], null);
+                this.__vstaCacheGetCalculatedHeatDuty5 = this.remoteType.GetMethod("GetCalculatedHeatDuty", (System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[0], null);
             }
             float value = ((float)(((System.Reflection.MethodInfo)(this.__vstaCacheGetCalculatedHeatDuty5)).Invoke(this, args)));
             return value;
@@ -513,7 +513,7 @@ public short CalculateTPFlash(float tempR, float presPsia)
                     presPsia};
             if ((this.__vstaCacheCalculateTPFlash6 == null))
             {
-                this.__vstaCacheCalculateTPFlash6 = this.remoteType.GetMethod("CalculateTPFlash", (System.Reflection.BindingFlags)(System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[] {
+                this.__vstaCacheCalculateTPFlash6 = this.remoteType.GetMethod("CalculateTPFlash", (System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[] {
                                 typeof(float),
                                 typeof(float)}, null);
             }
@@ -532,7 +532,7 @@ public short CalculateVPFlash(float moleVapFrac, float presPsia)
                     presPsia};
             if ((this.__vstaCacheCalculateVPFlash7 == null))
             {
-                this.__vstaCacheCalculateVPFlash7 = this.remoteType.GetMethod("CalculateVPFlash", (System.Reflection.BindingFlags)(System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[] {
+                this.__vstaCacheCalculateVPFlash7 = this.remoteType.GetMethod("CalculateVPFlash", (System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[] {
                                 typeof(float),
                                 typeof(float)}, null);
             }
@@ -550,7 +550,7 @@ public short CalculateVTFlash(float moleVapFrac, float tempR)
                     tempR};
             if ((this.__vstaCacheCalculateVTFlash8 == null))
             {
-                this.__vstaCacheCalculateVTFlash8 = this.remoteType.GetMethod("CalculateVTFlash", (System.Reflection.BindingFlags)(System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[] {
+                this.__vstaCacheCalculateVTFlash8 = this.remoteType.GetMethod("CalculateVTFlash", (System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[] {
                                 typeof(float),
                                 typeof(float)}, null);
             }
@@ -567,7 +567,7 @@ public short GetKValues(object kValues)
                     kValues};
             if ((this.__vstaCacheGetKValues9 == null))
             {
-                this.__vstaCacheGetKValues9 = this.remoteType.GetMethod("GetKValues", (System.Reflection.BindingFlags)(System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[] {
+                this.__vstaCacheGetKValues9 = this.remoteType.GetMethod("GetKValues", (System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[] {
                                 typeof(object)}, null);
             }
             short value = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheGetKValues9)).Invoke(this, args)));
@@ -583,7 +583,7 @@ public short GetIonRates(object ionFlowLbmol_Hr)
                     ionFlowLbmol_Hr};
             if ((this.__vstaCacheGetIonRates10 == null))
             {
-                this.__vstaCacheGetIonRates10 = this.remoteType.GetMethod("GetIonRates", (System.Reflection.BindingFlags)(System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[] {
+                this.__vstaCacheGetIonRates10 = this.remoteType.GetMethod("GetIonRates", (System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[] {
                                 typeof(object)}, null);
             }
             short value = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheGetIonRates10)).Invoke(this, args)));
@@ -605,7 +605,7 @@ public short GetLiquidStream(ref float tempR, ref float presPsia, ref float enth
             {
                 // Uses the same by-ref signature as GetVaporStream; the lookup requires
                 // MakeByRefType on the first four parameters.
-                this.__vstaCacheGetLiquidStream11 = this.remoteType.GetMethod("GetLiquidStream", (System.Reflection.BindingFlags)(System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[] {
+                this.__vstaCacheGetLiquidStream11 = this.remoteType.GetMethod("GetLiquidStream", (System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[] {
                                 typeof(float).MakeByRefType(),
                                 typeof(float).MakeByRefType(),
                                 typeof(float).MakeByRefType(),
@@ -627,7 +627,7 @@ public float GetTotalEnthalpy()
             object[] args = new object[0];
             if ((this.__vstaCacheGetTotalEnthalpy12 == null))
             {
-                this.__vstaCacheGetTotalEnthalpy12 = this.remoteType.GetMethod("GetTotalEnthalpy", (System.Reflection.BindingFlags)(System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[0], null);
+                this.__vstaCacheGetTotalEnthalpy12 = this.remoteType.GetMethod("GetTotalEnthalpy", (System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[0], null);
             }
             // The result must be a boxed float, as with the other float getters.
             float value = ((float)(((System.Reflection.MethodInfo)(this.__vstaCacheGetTotalEnthalpy12)).Invoke(this, args)));
@@ -642,7 +642,7 @@ public float GetTemperature()
             object[] args = new object[0];
             if ((this.__vstaCacheGetTemperature13 == null))
             {
-                this.__vstaCacheGetTemperature13 = this.remoteType.GetMethod("GetTemperature", (System.Reflection.BindingFlags)(System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[0], null);
+                this.__vstaCacheGetTemperature13 = this.remoteType.GetMethod("GetTemperature", (System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[0], null);
             }
             float value = ((float)(((System.Reflection.MethodInfo)(this.__vstaCacheGetTemperature13)).Invoke(this, args)));
             return value;
@@ -656,7 +656,7 @@ public float GetPressure()
             object[] args = new object[0];
             if ((this.__vstaCacheGetPressure14 == null))
             {
-                this.__vstaCacheGetPressure14 = this.remoteType.GetMethod("GetPressure", (System.Reflection.BindingFlags)(System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[0], null);
+                this.__vstaCacheGetPressure14 = this.remoteType.GetMethod("GetPressure", (System.Reflection.BindingFlags.Instance | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod)), null, new System.Type[0], null);
             }
             float value = ((float)(((System.Reflection.MethodInfo)(this.__vstaCacheGetPressure14)).Invoke(this, args)));
             return value;

@@ -132,7 +132,7 @@ namespace DALREZA
             this.remoteType = null;
             // RemoteObject must be assigned before the next line, because RemoteType is derived
             // from this object's runtime type.
-            this.RemoteObject = new RemoteObject(((IContract)(remoteObjectContract)), typeInfrastructureManager);
+            this.RemoteObject = new RemoteObject(remoteObjectContract, typeInfrastructureManager);
             this.RemoteType = this.RemoteObject.GetType();
         }
         
