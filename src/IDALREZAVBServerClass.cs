@@ -151,10 +151,8 @@ namespace DALREZA
         public sbyte LoadJob(ref string bstrJobPath) {
             object[] paramArray = new object[1];
             paramArray[0] = bstrJobPath;
-            // outValues is the same array as paramArray. MethodInfo.Invoke writes by-reference
-            // results back into the array it was given, so the slots hold the values returned by
-            // the host after the call.
-            object[] outValues = paramArray;
+            // MethodInfo.Invoke writes by-reference results back into the array it was given, so the
+            // slots hold the values returned by the host after the call.
             // Resolve on first use only. Later calls reuse the cached MethodInfo, which avoids a
             // reflection lookup per call.
             if ((this.__vstaCacheLoadJob0 == null)) {
@@ -167,10 +165,10 @@ namespace DALREZA
             // Unboxing cast. The host must return a boxed sbyte exactly; any other numeric type
             // throws InvalidCastException instead of converting. Exceptions thrown inside the host
             // arrive wrapped in TargetInvocationException.
-            sbyte result = ((sbyte)(((System.Reflection.MethodInfo)(this.__vstaCacheLoadJob0)).Invoke(this, outValues)));
+            sbyte result = ((sbyte)(((System.Reflection.MethodInfo)(this.__vstaCacheLoadJob0)).Invoke(this, paramArray)));
             // Copy-back of the by-reference argument. Without it, changes made by the host to the
             // path would not reach the caller.
-            bstrJobPath = ((string)(outValues[0]));
+            bstrJobPath = ((string)(paramArray[0]));
             return result;
         }
         
@@ -180,11 +178,10 @@ namespace DALREZA
         /// </summary>
         public sbyte RunJob() {
             object[] paramArray = new object[0];
-            object[] outValues = paramArray;
             if ((this.__vstaCacheRunJob1 == null)) {
                 this.__vstaCacheRunJob1 = this.remoteType.GetMethod("RunJob", (System.Reflection.BindingFlags.InvokeMethod | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance)), null, new System.Type[0], null);
             }
-            sbyte result = ((sbyte)(((System.Reflection.MethodInfo)(this.__vstaCacheRunJob1)).Invoke(this, outValues)));
+            sbyte result = ((sbyte)(((System.Reflection.MethodInfo)(this.__vstaCacheRunJob1)).Invoke(this, paramArray)));
             return result;
         }
         
@@ -194,11 +191,10 @@ namespace DALREZA
         /// </summary>
         public object GetFlowsheet() {
             object[] paramArray = new object[0];
-            object[] outValues = paramArray;
             if ((this.__vstaCacheGetFlowsheet2 == null)) {
                 this.__vstaCacheGetFlowsheet2 = this.remoteType.GetMethod("GetFlowsheet", (System.Reflection.BindingFlags.InvokeMethod | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance)), null, new System.Type[0], null);
             }
-            object result = ((System.Reflection.MethodInfo)(this.__vstaCacheGetFlowsheet2)).Invoke(this, outValues);
+            object result = ((System.Reflection.MethodInfo)(this.__vstaCacheGetFlowsheet2)).Invoke(this, paramArray);
             return result;
         }
         
@@ -208,101 +204,91 @@ namespace DALREZA
         /// </summary>
         public object GetUnitOpInfo() {
             object[] paramArray = new object[0];
-            object[] outValues = paramArray;
             if ((this.__vstaCacheGetUnitOpInfo3 == null)) {
                 this.__vstaCacheGetUnitOpInfo3 = this.remoteType.GetMethod("GetUnitOpInfo", (System.Reflection.BindingFlags.InvokeMethod | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance)), null, new System.Type[0], null);
             }
-            object result = ((System.Reflection.MethodInfo)(this.__vstaCacheGetUnitOpInfo3)).Invoke(this, outValues);
+            object result = ((System.Reflection.MethodInfo)(this.__vstaCacheGetUnitOpInfo3)).Invoke(this, paramArray);
             return result;
         }
         
         public object GetUnitOpSpecUnitConversion() {
             object[] paramArray = new object[0];
-            object[] outValues = paramArray;
             if ((this.__vstaCacheGetUnitOpSpecUnitConversion4 == null)) {
                 this.__vstaCacheGetUnitOpSpecUnitConversion4 = this.remoteType.GetMethod("GetUnitOpSpecUnitConversion", (System.Reflection.BindingFlags.InvokeMethod | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance)), null, new System.Type[0], null);
             }
-            object result = ((System.Reflection.MethodInfo)(this.__vstaCacheGetUnitOpSpecUnitConversion4)).Invoke(this, outValues);
+            object result = ((System.Reflection.MethodInfo)(this.__vstaCacheGetUnitOpSpecUnitConversion4)).Invoke(this, paramArray);
             return result;
         }
         
         public object GetStreamInfo() {
             object[] paramArray = new object[0];
-            object[] outValues = paramArray;
             if ((this.__vstaCacheGetStreamInfo5 == null)) {
                 this.__vstaCacheGetStreamInfo5 = this.remoteType.GetMethod("GetStreamInfo", (System.Reflection.BindingFlags.InvokeMethod | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance)), null, new System.Type[0], null);
             }
-            object result = ((System.Reflection.MethodInfo)(this.__vstaCacheGetStreamInfo5)).Invoke(this, outValues);
+            object result = ((System.Reflection.MethodInfo)(this.__vstaCacheGetStreamInfo5)).Invoke(this, paramArray);
             return result;
         }
         
         public object GetStreamUnitConversion() {
             object[] paramArray = new object[0];
-            object[] outValues = paramArray;
             if ((this.__vstaCacheGetStreamUnitConversion6 == null)) {
                 this.__vstaCacheGetStreamUnitConversion6 = this.remoteType.GetMethod("GetStreamUnitConversion", (System.Reflection.BindingFlags.InvokeMethod | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance)), null, new System.Type[0], null);
             }
-            object result = ((System.Reflection.MethodInfo)(this.__vstaCacheGetStreamUnitConversion6)).Invoke(this, outValues);
+            object result = ((System.Reflection.MethodInfo)(this.__vstaCacheGetStreamUnitConversion6)).Invoke(this, paramArray);
             return result;
         }
         
         public object GetStreamProperty() {
             object[] paramArray = new object[0];
-            object[] outValues = paramArray;
             if ((this.__vstaCacheGetStreamProperty7 == null)) {
                 this.__vstaCacheGetStreamProperty7 = this.remoteType.GetMethod("GetStreamProperty", (System.Reflection.BindingFlags.InvokeMethod | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance)), null, new System.Type[0], null);
             }
-            object result = ((System.Reflection.MethodInfo)(this.__vstaCacheGetStreamProperty7)).Invoke(this, outValues);
+            object result = ((System.Reflection.MethodInfo)(this.__vstaCacheGetStreamProperty7)).Invoke(this, paramArray);
             return result;
         }
         
         public object GetKValues() {
             object[] paramArray = new object[0];
-            object[] outValues = paramArray;
             if ((this.__vstaCacheGetKValues8 == null)) {
                 this.__vstaCacheGetKValues8 = this.remoteType.GetMethod("GetKValues", (System.Reflection.BindingFlags.InvokeMethod | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance)), null, new System.Type[0], null);
             }
-            object result = ((System.Reflection.MethodInfo)(this.__vstaCacheGetKValues8)).Invoke(this, outValues);
+            object result = ((System.Reflection.MethodInfo)(this.__vstaCacheGetKValues8)).Invoke(this, paramArray);
             return result;
         }
         
         public object GetEnthalpy() {
             object[] paramArray = new object[0];
-            object[] outValues = paramArray;
             if ((this.__vstaCacheGetEnthalpy9 == null)) {
                 this.__vstaCacheGetEnthalpy9 = this.remoteType.GetMethod("GetEnthalpy", (System.Reflection.BindingFlags.InvokeMethod | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance)), null, new System.Type[0], null);
             }
-            object result = ((System.Reflection.MethodInfo)(this.__vstaCacheGetEnthalpy9)).Invoke(this, outValues);
+            object result = ((System.Reflection.MethodInfo)(this.__vstaCacheGetEnthalpy9)).Invoke(this, paramArray);
             return result;
         }
         
         public object GetFlash() {
             object[] paramArray = new object[0];
-            object[] outValues = paramArray;
             if ((this.__vstaCacheGetFlash10 == null)) {
                 this.__vstaCacheGetFlash10 = this.remoteType.GetMethod("GetFlash", (System.Reflection.BindingFlags.InvokeMethod | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance)), null, new System.Type[0], null);
             }
-            object result = ((System.Reflection.MethodInfo)(this.__vstaCacheGetFlash10)).Invoke(this, outValues);
+            object result = ((System.Reflection.MethodInfo)(this.__vstaCacheGetFlash10)).Invoke(this, paramArray);
             return result;
         }
         
         public object GetEngUnitConversion() {
             object[] paramArray = new object[0];
-            object[] outValues = paramArray;
             if ((this.__vstaCacheGetEngUnitConversion11 == null)) {
                 this.__vstaCacheGetEngUnitConversion11 = this.remoteType.GetMethod("GetEngUnitConversion", (System.Reflection.BindingFlags.InvokeMethod | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance)), null, new System.Type[0], null);
             }
-            object result = ((System.Reflection.MethodInfo)(this.__vstaCacheGetEngUnitConversion11)).Invoke(this, outValues);
+            object result = ((System.Reflection.MethodInfo)(this.__vstaCacheGetEngUnitConversion11)).Invoke(this, paramArray);
             return result;
         }
         
         public object GetCompPPData() {
             object[] paramArray = new object[0];
-            object[] outValues = paramArray;
             if ((this.__vstaCacheGetCompPPData12 == null)) {
                 this.__vstaCacheGetCompPPData12 = this.remoteType.GetMethod("GetCompPPData", (System.Reflection.BindingFlags.InvokeMethod | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance)), null, new System.Type[0], null);
             }
-            object result = ((System.Reflection.MethodInfo)(this.__vstaCacheGetCompPPData12)).Invoke(this, outValues);
+            object result = ((System.Reflection.MethodInfo)(this.__vstaCacheGetCompPPData12)).Invoke(this, paramArray);
             return result;
         }
         
@@ -312,11 +298,10 @@ namespace DALREZA
         /// </summary>
         public string GetWorkDir() {
             object[] paramArray = new object[0];
-            object[] outValues = paramArray;
             if ((this.__vstaCacheGetWorkDir13 == null)) {
                 this.__vstaCacheGetWorkDir13 = this.remoteType.GetMethod("GetWorkDir", (System.Reflection.BindingFlags.InvokeMethod | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance)), null, new System.Type[0], null);
             }
-            string result = ((string)(((System.Reflection.MethodInfo)(this.__vstaCacheGetWorkDir13)).Invoke(this, outValues)));
+            string result = ((string)(((System.Reflection.MethodInfo)(this.__vstaCacheGetWorkDir13)).Invoke(this, paramArray)));
             return result;
         }
         
@@ -327,13 +312,12 @@ namespace DALREZA
         public sbyte SwitchWorkDir(ref string bstrNewWorkDir) {
             object[] paramArray = new object[1];
             paramArray[0] = bstrNewWorkDir;
-            object[] outValues = paramArray;
             if ((this.__vstaCacheSwitchWorkDir14 == null)) {
                 this.__vstaCacheSwitchWorkDir14 = this.remoteType.GetMethod("SwitchWorkDir", (System.Reflection.BindingFlags.InvokeMethod | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
                             typeof(string).MakeByRefType()}, null);
             }
-            sbyte result = ((sbyte)(((System.Reflection.MethodInfo)(this.__vstaCacheSwitchWorkDir14)).Invoke(this, outValues)));
-            bstrNewWorkDir = ((string)(outValues[0]));
+            sbyte result = ((sbyte)(((System.Reflection.MethodInfo)(this.__vstaCacheSwitchWorkDir14)).Invoke(this, paramArray)));
+            bstrNewWorkDir = ((string)(paramArray[0]));
             return result;
         }
         
@@ -343,11 +327,10 @@ namespace DALREZA
         /// </summary>
         public short GetNoOfJobsInWorkDir() {
             object[] paramArray = new object[0];
-            object[] outValues = paramArray;
             if ((this.__vstaCacheGetNoOfJobsInWorkDir15 == null)) {
                 this.__vstaCacheGetNoOfJobsInWorkDir15 = this.remoteType.GetMethod("GetNoOfJobsInWorkDir", (System.Reflection.BindingFlags.InvokeMethod | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance)), null, new System.Type[0], null);
             }
-            short result = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheGetNoOfJobsInWorkDir15)).Invoke(this, outValues)));
+            short result = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheGetNoOfJobsInWorkDir15)).Invoke(this, paramArray)));
             return result;
         }
         
@@ -358,12 +341,11 @@ namespace DALREZA
         public string GetJobAt(short jobIndex) {
             object[] paramArray = new object[1];
             paramArray[0] = jobIndex;
-            object[] outValues = paramArray;
             if ((this.__vstaCacheGetJobAt16 == null)) {
                 this.__vstaCacheGetJobAt16 = this.remoteType.GetMethod("GetJobAt", (System.Reflection.BindingFlags.InvokeMethod | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
                             typeof(short)}, null);
             }
-            string result = ((string)(((System.Reflection.MethodInfo)(this.__vstaCacheGetJobAt16)).Invoke(this, outValues)));
+            string result = ((string)(((System.Reflection.MethodInfo)(this.__vstaCacheGetJobAt16)).Invoke(this, paramArray)));
             return result;
         }
         
@@ -374,13 +356,12 @@ namespace DALREZA
         public short GetNoOfCasesInJob(ref string jobName) {
             object[] paramArray = new object[1];
             paramArray[0] = jobName;
-            object[] outValues = paramArray;
             if ((this.__vstaCacheGetNoOfCasesInJob17 == null)) {
                 this.__vstaCacheGetNoOfCasesInJob17 = this.remoteType.GetMethod("GetNoOfCasesInJob", (System.Reflection.BindingFlags.InvokeMethod | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
                             typeof(string).MakeByRefType()}, null);
             }
-            short result = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheGetNoOfCasesInJob17)).Invoke(this, outValues)));
-            jobName = ((string)(outValues[0]));
+            short result = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheGetNoOfCasesInJob17)).Invoke(this, paramArray)));
+            jobName = ((string)(paramArray[0]));
             return result;
         }
         
@@ -393,24 +374,22 @@ namespace DALREZA
             object[] paramArray = new object[2];
             paramArray[0] = jobName;
             paramArray[1] = caseIndex;
-            object[] outValues = paramArray;
             if ((this.__vstaCacheGetCaseAt18 == null)) {
                 this.__vstaCacheGetCaseAt18 = this.remoteType.GetMethod("GetCaseAt", (System.Reflection.BindingFlags.InvokeMethod | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
                             typeof(string).MakeByRefType(),
                             typeof(short)}, null);
             }
-            string result = ((string)(((System.Reflection.MethodInfo)(this.__vstaCacheGetCaseAt18)).Invoke(this, outValues)));
-            jobName = ((string)(outValues[0]));
+            string result = ((string)(((System.Reflection.MethodInfo)(this.__vstaCacheGetCaseAt18)).Invoke(this, paramArray)));
+            jobName = ((string)(paramArray[0]));
             return result;
         }
         
         public short SSRunAllUnits() {
             object[] paramArray = new object[0];
-            object[] outValues = paramArray;
             if ((this.__vstaCacheSSRunAllUnits19 == null)) {
                 this.__vstaCacheSSRunAllUnits19 = this.remoteType.GetMethod("SSRunAllUnits", (System.Reflection.BindingFlags.InvokeMethod | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance)), null, new System.Type[0], null);
             }
-            short result = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheSSRunAllUnits19)).Invoke(this, outValues)));
+            short result = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheSSRunAllUnits19)).Invoke(this, paramArray)));
             return result;
         }
         
@@ -422,32 +401,29 @@ namespace DALREZA
         public short SSRunSelectedUnits(object unitIDs) {
             object[] paramArray = new object[1];
             paramArray[0] = unitIDs;
-            object[] outValues = paramArray;
             if ((this.__vstaCacheSSRunSelectedUnits20 == null)) {
                 this.__vstaCacheSSRunSelectedUnits20 = this.remoteType.GetMethod("SSRunSelectedUnits", (System.Reflection.BindingFlags.InvokeMethod | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
                             typeof(object)}, null);
             }
-            short result = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheSSRunSelectedUnits20)).Invoke(this, outValues)));
+            short result = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheSSRunSelectedUnits20)).Invoke(this, paramArray)));
             return result;
         }
         
         public short DynamicRunAllSteps() {
             object[] paramArray = new object[0];
-            object[] outValues = paramArray;
             if ((this.__vstaCacheDynamicRunAllSteps21 == null)) {
                 this.__vstaCacheDynamicRunAllSteps21 = this.remoteType.GetMethod("DynamicRunAllSteps", (System.Reflection.BindingFlags.InvokeMethod | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance)), null, new System.Type[0], null);
             }
-            short result = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheDynamicRunAllSteps21)).Invoke(this, outValues)));
+            short result = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheDynamicRunAllSteps21)).Invoke(this, paramArray)));
             return result;
         }
         
         public short DynamicRunStep() {
             object[] paramArray = new object[0];
-            object[] outValues = paramArray;
             if ((this.__vstaCacheDynamicRunStep22 == null)) {
                 this.__vstaCacheDynamicRunStep22 = this.remoteType.GetMethod("DynamicRunStep", (System.Reflection.BindingFlags.InvokeMethod | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance)), null, new System.Type[0], null);
             }
-            short result = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheDynamicRunStep22)).Invoke(this, outValues)));
+            short result = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheDynamicRunStep22)).Invoke(this, paramArray)));
             return result;
         }
         
@@ -456,11 +432,10 @@ namespace DALREZA
         /// </summary>
         public void DynamicRestoreToInitialState() {
             object[] paramArray = new object[0];
-            object[] outValues = paramArray;
             if ((this.__vstaCacheDynamicRestoreToInitialState23 == null)) {
                 this.__vstaCacheDynamicRestoreToInitialState23 = this.remoteType.GetMethod("DynamicRestoreToInitialState", (System.Reflection.BindingFlags.InvokeMethod | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance)), null, new System.Type[0], null);
             }
-            ((System.Reflection.MethodInfo)(this.__vstaCacheDynamicRestoreToInitialState23)).Invoke(this, outValues);
+            ((System.Reflection.MethodInfo)(this.__vstaCacheDynamicRestoreToInitialState23)).Invoke(this, paramArray);
         }
         
         /// <summary>
@@ -468,21 +443,19 @@ namespace DALREZA
         /// </summary>
         public float GetDynamicTimeInMinute() {
             object[] paramArray = new object[0];
-            object[] outValues = paramArray;
             if ((this.__vstaCacheGetDynamicTimeInMinute24 == null)) {
                 this.__vstaCacheGetDynamicTimeInMinute24 = this.remoteType.GetMethod("GetDynamicTimeInMinute", (System.Reflection.BindingFlags.InvokeMethod | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance)), null, new System.Type[0], null);
             }
-            float result = ((float)(((System.Reflection.MethodInfo)(this.__vstaCacheGetDynamicTimeInMinute24)).Invoke(this, outValues)));
+            float result = ((float)(((System.Reflection.MethodInfo)(this.__vstaCacheGetDynamicTimeInMinute24)).Invoke(this, paramArray)));
             return result;
         }
         
         public float GetDynamicTimeStepInMinute() {
             object[] paramArray = new object[0];
-            object[] outValues = paramArray;
             if ((this.__vstaCacheGetDynamicTimeStepInMinute25 == null)) {
                 this.__vstaCacheGetDynamicTimeStepInMinute25 = this.remoteType.GetMethod("GetDynamicTimeStepInMinute", (System.Reflection.BindingFlags.InvokeMethod | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance)), null, new System.Type[0], null);
             }
-            float result = ((float)(((System.Reflection.MethodInfo)(this.__vstaCacheGetDynamicTimeStepInMinute25)).Invoke(this, outValues)));
+            float result = ((float)(((System.Reflection.MethodInfo)(this.__vstaCacheGetDynamicTimeStepInMinute25)).Invoke(this, paramArray)));
             return result;
         }
 
@@ -492,12 +465,11 @@ namespace DALREZA
         public short GetSimulationMode()
         {
             object[] paramArray = new object[0];
-            object[] outValues = paramArray;
             if ((this.__vstaCacheGetSimulationMode26 == null))
             {
                 this.__vstaCacheGetSimulationMode26 = this.remoteType.GetMethod("GetSimulationMode", (System.Reflection.BindingFlags.InvokeMethod | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance)), null, new System.Type[0], null);
             }
-            short result = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheGetSimulationMode26)).Invoke(this, outValues)));
+            short result = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheGetSimulationMode26)).Invoke(this, paramArray)));
             return result;
         }
         
@@ -508,13 +480,12 @@ namespace DALREZA
         public void TakeProcessSnapShot(ref string pathName) {
             object[] paramArray = new object[1];
             paramArray[0] = pathName;
-            object[] outValues = paramArray;
             if ((this.__vstaCacheTakeProcessSnapShot27 == null)) {
                 this.__vstaCacheTakeProcessSnapShot27 = this.remoteType.GetMethod("TakeProcessSnapShot", (System.Reflection.BindingFlags.InvokeMethod | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
                             typeof(string).MakeByRefType()}, null);
             }
-            ((System.Reflection.MethodInfo)(this.__vstaCacheTakeProcessSnapShot27)).Invoke(this, outValues);
-            pathName = ((string)(outValues[0]));
+            ((System.Reflection.MethodInfo)(this.__vstaCacheTakeProcessSnapShot27)).Invoke(this, paramArray);
+            pathName = ((string)(paramArray[0]));
         }
         
         /// <summary>
@@ -523,31 +494,28 @@ namespace DALREZA
         public void LoadProcessSnapShot(ref string pathName) {
             object[] paramArray = new object[1];
             paramArray[0] = pathName;
-            object[] outValues = paramArray;
             if ((this.__vstaCacheLoadProcessSnapShot28 == null)) {
                 this.__vstaCacheLoadProcessSnapShot28 = this.remoteType.GetMethod("LoadProcessSnapShot", (System.Reflection.BindingFlags.InvokeMethod | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
                             typeof(string).MakeByRefType()}, null);
             }
-            ((System.Reflection.MethodInfo)(this.__vstaCacheLoadProcessSnapShot28)).Invoke(this, outValues);
-            pathName = ((string)(outValues[0]));
+            ((System.Reflection.MethodInfo)(this.__vstaCacheLoadProcessSnapShot28)).Invoke(this, paramArray);
+            pathName = ((string)(paramArray[0]));
         }
         
         public void PauseSimulation() {
             object[] paramArray = new object[0];
-            object[] outValues = paramArray;
             if ((this.__vstaCachePauseSimulation29 == null)) {
                 this.__vstaCachePauseSimulation29 = this.remoteType.GetMethod("PauseSimulation", (System.Reflection.BindingFlags.InvokeMethod | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance)), null, new System.Type[0], null);
             }
-            ((System.Reflection.MethodInfo)(this.__vstaCachePauseSimulation29)).Invoke(this, outValues);
+            ((System.Reflection.MethodInfo)(this.__vstaCachePauseSimulation29)).Invoke(this, paramArray);
         }
         
         public void SetCurrentAsInitialState() {
             object[] paramArray = new object[0];
-            object[] outValues = paramArray;
             if ((this.__vstaCacheSetCurrentAsInitialState30 == null)) {
                 this.__vstaCacheSetCurrentAsInitialState30 = this.remoteType.GetMethod("SetCurrentAsInitialState", (System.Reflection.BindingFlags.InvokeMethod | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance)), null, new System.Type[0], null);
             }
-            ((System.Reflection.MethodInfo)(this.__vstaCacheSetCurrentAsInitialState30)).Invoke(this, outValues);
+            ((System.Reflection.MethodInfo)(this.__vstaCacheSetCurrentAsInitialState30)).Invoke(this, paramArray);
         }
         
         /// <summary>
@@ -556,11 +524,10 @@ namespace DALREZA
         /// </summary>
         public float OTSGetTimeScale() {
             object[] paramArray = new object[0];
-            object[] outValues = paramArray;
             if ((this.__vstaCacheOTSGetTimeScale31 == null)) {
                 this.__vstaCacheOTSGetTimeScale31 = this.remoteType.GetMethod("OTSGetTimeScale", (System.Reflection.BindingFlags.InvokeMethod | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance)), null, new System.Type[0], null);
             }
-            float result = ((float)(((System.Reflection.MethodInfo)(this.__vstaCacheOTSGetTimeScale31)).Invoke(this, outValues)));
+            float result = ((float)(((System.Reflection.MethodInfo)(this.__vstaCacheOTSGetTimeScale31)).Invoke(this, paramArray)));
             return result;
         }
         
@@ -571,12 +538,11 @@ namespace DALREZA
         public short OTSSetTimeScale(float timeScale) {
             object[] paramArray = new object[1];
             paramArray[0] = timeScale;
-            object[] outValues = paramArray;
             if ((this.__vstaCacheOTSSetTimeScale32 == null)) {
                 this.__vstaCacheOTSSetTimeScale32 = this.remoteType.GetMethod("OTSSetTimeScale", (System.Reflection.BindingFlags.InvokeMethod | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
                             typeof(float)}, null);
             }
-            short result = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheOTSSetTimeScale32)).Invoke(this, outValues)));
+            short result = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheOTSSetTimeScale32)).Invoke(this, paramArray)));
             return result;
         }
         
@@ -585,11 +551,10 @@ namespace DALREZA
         /// </summary>
         public string ShowRunTimeMessages() {
             object[] paramArray = new object[0];
-            object[] outValues = paramArray;
             if ((this.__vstaCacheShowRunTimeMessages33 == null)) {
                 this.__vstaCacheShowRunTimeMessages33 = this.remoteType.GetMethod("ShowRunTimeMessages", (System.Reflection.BindingFlags.InvokeMethod | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance)), null, new System.Type[0], null);
             }
-            string result = ((string)(((System.Reflection.MethodInfo)(this.__vstaCacheShowRunTimeMessages33)).Invoke(this, outValues)));
+            string result = ((string)(((System.Reflection.MethodInfo)(this.__vstaCacheShowRunTimeMessages33)).Invoke(this, paramArray)));
             return result;
         }
         
@@ -600,22 +565,20 @@ namespace DALREZA
         public short SSRunOptimization(short runMode) {
             object[] paramArray = new object[1];
             paramArray[0] = runMode;
-            object[] outValues = paramArray;
             if ((this.__vstaCacheSSRunOptimization34 == null)) {
                 this.__vstaCacheSSRunOptimization34 = this.remoteType.GetMethod("SSRunOptimization", (System.Reflection.BindingFlags.InvokeMethod | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
                             typeof(short)}, null);
             }
-            short result = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheSSRunOptimization34)).Invoke(this, outValues)));
+            short result = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheSSRunOptimization34)).Invoke(this, paramArray)));
             return result;
         }
         
         public short GetAppVersion() {
             object[] paramArray = new object[0];
-            object[] outValues = paramArray;
             if ((this.__vstaCacheGetAppVersion35 == null)) {
                 this.__vstaCacheGetAppVersion35 = this.remoteType.GetMethod("GetAppVersion", (System.Reflection.BindingFlags.InvokeMethod | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance)), null, new System.Type[0], null);
             }
-            short result = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheGetAppVersion35)).Invoke(this, outValues)));
+            short result = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheGetAppVersion35)).Invoke(this, paramArray)));
             return result;
         }
         
@@ -626,12 +589,11 @@ namespace DALREZA
         public short EditUnitOpPar(short unitOpID) {
             object[] paramArray = new object[1];
             paramArray[0] = unitOpID;
-            object[] outValues = paramArray;
             if ((this.__vstaCacheEditUnitOpPar36 == null)) {
                 this.__vstaCacheEditUnitOpPar36 = this.remoteType.GetMethod("EditUnitOpPar", (System.Reflection.BindingFlags.InvokeMethod | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
                             typeof(short)}, null);
             }
-            short result = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheEditUnitOpPar36)).Invoke(this, outValues)));
+            short result = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheEditUnitOpPar36)).Invoke(this, paramArray)));
             return result;
         }
         
@@ -643,14 +605,13 @@ namespace DALREZA
             object[] paramArray = new object[2];
             paramArray[0] = filePath;
             paramArray[1] = runMode;
-            object[] outValues = paramArray;
             if ((this.__vstaCacheSSRunOptimizationFile37 == null)) {
                 this.__vstaCacheSSRunOptimizationFile37 = this.remoteType.GetMethod("SSRunOptimizationFile", (System.Reflection.BindingFlags.InvokeMethod | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
                             typeof(string).MakeByRefType(),
                             typeof(short)}, null);
             }
-            short result = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheSSRunOptimizationFile37)).Invoke(this, outValues)));
-            filePath = ((string)(outValues[0]));
+            short result = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheSSRunOptimizationFile37)).Invoke(this, paramArray)));
+            filePath = ((string)(paramArray[0]));
             return result;
         }
         
@@ -671,7 +632,6 @@ namespace DALREZA
             paramArray[5] = nCons;
             paramArray[6] = fConsLB;
             paramArray[7] = fConsUB;
-            object[] outValues = paramArray;
             if ((this.__vstaCacheSSGetOptimizationVariables38 == null)) {
                 this.__vstaCacheSSGetOptimizationVariables38 = this.remoteType.GetMethod("SSGetOptimizationVariables", (System.Reflection.BindingFlags.InvokeMethod | (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
                             typeof(string).MakeByRefType(),
@@ -685,12 +645,12 @@ namespace DALREZA
             }
             // If the host throws, no copy-back happens, and nVars, nCons and bstrOptFile keep the
             // caller's values.
-            short result = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheSSGetOptimizationVariables38)).Invoke(this, outValues)));
-            bstrOptFile = ((string)(outValues[0]));
+            short result = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheSSGetOptimizationVariables38)).Invoke(this, paramArray)));
+            bstrOptFile = ((string)(paramArray[0]));
             // Slot indexes follow the parameter order: 1 is nVars and 5 is nCons. Reordering the
             // parameters means updating these indexes and the type array together.
-            nVars = ((short)(outValues[1]));
-            nCons = ((short)(outValues[5]));
+            nVars = ((short)(paramArray[1]));
+            nCons = ((short)(paramArray[5]));
             return result;
         }
         
@@ -708,7 +668,6 @@ namespace DALREZA
             paramArray[5] = nCons;
             paramArray[6] = fConsLB;
             paramArray[7] = fConsUB;
-            object[] outValues = paramArray;
             // The type array differs from the getter's only at positions 1 and 5, which are plain
             // short rather than short&. GetMethod distinguishes the two by these types.
             if ((this.__vstaCacheSSPutOptimizationVariables39 == null)) {
@@ -722,10 +681,10 @@ namespace DALREZA
                             typeof(object),
                             typeof(object)}, null);
             }
-            short result = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheSSPutOptimizationVariables39)).Invoke(this, outValues)));
+            short result = ((short)(((System.Reflection.MethodInfo)(this.__vstaCacheSSPutOptimizationVariables39)).Invoke(this, paramArray)));
             // Only slot 0 is by reference. The other seven slots are inputs only and are ignored
             // after the call.
-            bstrOptFile = ((string)(outValues[0]));
+            bstrOptFile = ((string)(paramArray[0]));
             return result;
         }
     }
