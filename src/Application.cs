@@ -139,11 +139,11 @@ namespace DALREZA {
             if ((typeInfrastructureManager == null)) {
                 throw new System.ArgumentNullException("typeInfrastructureManager");
             }
-            System.AddIn.Contract.Automation.IRemoteObjectContract contractCasted = ((System.AddIn.Contract.Automation.IRemoteObjectContract)(contract.QueryContract(typeof(System.AddIn.Contract.Automation.IRemoteObjectContract).AssemblyQualifiedName)));
+            System.AddIn.Contract.Automation.IRemoteObjectContract remoteObjectContract = ((System.AddIn.Contract.Automation.IRemoteObjectContract)(contract.QueryContract(typeof(System.AddIn.Contract.Automation.IRemoteObjectContract).AssemblyQualifiedName)));
             // remoteType is reset to null before the RemoteType setter runs, because that setter
             // only assigns when the field is null.
             this.remoteType = null;
-            this.RemoteObject = new RemoteObject(contractCasted, typeInfrastructureManager);
+            this.RemoteObject = new RemoteObject(remoteObjectContract, typeInfrastructureManager);
             // RemoteObject must be assigned first, since its runtime type seeds the search for the
             // host type.
             this.RemoteType = this.RemoteObject.GetType();

@@ -91,9 +91,9 @@ namespace  DALREZA {
             }
             // The contract is asked by assembly-qualified name. An answer of another type makes
             // the cast throw InvalidCastException.
-            System.AddIn.Contract.Automation.IRemoteObjectContract activationContract = ((System.AddIn.Contract.Automation.IRemoteObjectContract)(contract.QueryContract(typeof(System.AddIn.Contract.Automation.IRemoteObjectContract).AssemblyQualifiedName)));
+            System.AddIn.Contract.Automation.IRemoteObjectContract remoteObjectContract = ((System.AddIn.Contract.Automation.IRemoteObjectContract)(contract.QueryContract(typeof(System.AddIn.Contract.Automation.IRemoteObjectContract).AssemblyQualifiedName)));
             this.remoteType = null;
-            this.RemoteObject = new Microsoft.VisualStudio.Tools.Applications.RemoteObject(activationContract, typeInfrastructureManager);
+            this.RemoteObject = new Microsoft.VisualStudio.Tools.Applications.RemoteObject(remoteObjectContract, typeInfrastructureManager);
             // Must run after RemoteObject is set, since the type is read from it.
             this.RemoteType = this.RemoteObject.GetType();
         }

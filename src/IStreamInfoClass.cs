@@ -125,10 +125,10 @@ namespace DALREZA
             }
             // Asks the contract for its automation view by assembly-qualified name. If the
             // contract does not expose it, the later RemoteObject construction receives null.
-            System.AddIn.Contract.Automation.IRemoteObjectContract RemoteObjectContract = ((System.AddIn.Contract.Automation.IRemoteObjectContract)(contract.QueryContract(typeof(System.AddIn.Contract.Automation.IRemoteObjectContract).AssemblyQualifiedName)));
+            System.AddIn.Contract.Automation.IRemoteObjectContract remoteObjectContract = ((System.AddIn.Contract.Automation.IRemoteObjectContract)(contract.QueryContract(typeof(System.AddIn.Contract.Automation.IRemoteObjectContract).AssemblyQualifiedName)));
             // Reset to null because the RemoteType setter only assigns when the field is null.
             this.remoteType = null;
-            this.RemoteObject = new Microsoft.VisualStudio.Tools.Applications.RemoteObject(RemoteObjectContract, typeInfrastructureManager);
+            this.RemoteObject = new Microsoft.VisualStudio.Tools.Applications.RemoteObject(remoteObjectContract, typeInfrastructureManager);
             // This must run after RemoteObject is set, because it reads that property's runtime
             // type.
             this.RemoteType = RemoteObject.GetType();

@@ -126,11 +126,11 @@ namespace DALREZA {
             }
             // The contract is queried by assembly-qualified name. If it does not support
             // IRemoteObjectContract, QueryContract yields null and the cast passes that null on.
-            System.AddIn.Contract.Automation.IRemoteObjectContract remoteObjectContractAutomationContract = ((System.AddIn.Contract.Automation.IRemoteObjectContract)(contract.QueryContract(typeof(System.AddIn.Contract.Automation.IRemoteObjectContract).AssemblyQualifiedName)));
+            System.AddIn.Contract.Automation.IRemoteObjectContract remoteObjectContract = ((System.AddIn.Contract.Automation.IRemoteObjectContract)(contract.QueryContract(typeof(System.AddIn.Contract.Automation.IRemoteObjectContract).AssemblyQualifiedName)));
             // The field is cleared first because the RemoteType setter ignores any value once the
             // field is non-null. This must stay before the next two lines.
             this.remoteType = null;
-            this.RemoteObject = new RemoteObject(remoteObjectContractAutomationContract, typeInfrastructureManager);
+            this.RemoteObject = new RemoteObject(remoteObjectContract, typeInfrastructureManager);
             // RemoteObject must be assigned before this line, because its runtime type is what
             // gets resolved here.
             this.RemoteType = this.RemoteObject.GetType();

@@ -73,13 +73,13 @@ namespace DALREZA
             // The cast throws InvalidCastException if QueryContract returns a contract that is not
             // IRemoteObjectContract. If it returns null, the cast yields null and that null is
             // passed on into RemoteObject.
-            System.AddIn.Contract.Automation.IRemoteObjectContract iremoteObjectContract = (System.AddIn.Contract.Automation.IRemoteObjectContract)contract.QueryContract(typeof(System.AddIn.Contract.Automation.IRemoteObjectContract).AssemblyQualifiedName);
+            System.AddIn.Contract.Automation.IRemoteObjectContract remoteObjectContract = (System.AddIn.Contract.Automation.IRemoteObjectContract)contract.QueryContract(typeof(System.AddIn.Contract.Automation.IRemoteObjectContract).AssemblyQualifiedName);
             // The field must be null before the RemoteType setter runs, because the setter only
             // accepts a value while the field is still null.
             this.remoteType = null;
             // The remote object must exist before its runtime type can be read on the next line.
             // RemoteObject is virtual, so a derived override runs here during construction.
-            this.RemoteObject = new RemoteObject(iremoteObjectContract, typeInfrastructureManager);
+            this.RemoteObject = new RemoteObject(remoteObjectContract, typeInfrastructureManager);
             this.RemoteType = this.RemoteObject.GetType();
         }
         #endregion
