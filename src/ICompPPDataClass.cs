@@ -68,11 +68,11 @@ namespace DALREZA {
             }
             // The contract is queried for the remote-object contract by its assembly-qualified
             // name. The cast assumes the query returns that contract or null.
-            System.AddIn.Contract.Automation.IRemoteObjectContract contractToQuery = ((System.AddIn.Contract.Automation.IRemoteObjectContract)(contract.QueryContract(typeof(System.AddIn.Contract.Automation.IRemoteObjectContract).AssemblyQualifiedName)));
+            System.AddIn.Contract.Automation.IRemoteObjectContract remoteObjectContract = ((System.AddIn.Contract.Automation.IRemoteObjectContract)(contract.QueryContract(typeof(System.AddIn.Contract.Automation.IRemoteObjectContract).AssemblyQualifiedName)));
             // The field is cleared before the RemoteType setter runs, because the setter only
             // stores a value while the field is null.
             this.remoteType = null;
-            this.RemoteObject = new Microsoft.VisualStudio.Tools.Applications.RemoteObject(contractToQuery, typeInfrastructureManager);
+            this.RemoteObject = new Microsoft.VisualStudio.Tools.Applications.RemoteObject(remoteObjectContract, typeInfrastructureManager);
             // The type comes from the RemoteObject wrapper and is then narrowed by the setter.
             // Every reflected call on this proxy is resolved against it.
             this.RemoteType = this.RemoteObject.GetType();

@@ -47,9 +47,9 @@ namespace DALREZA {
             if ((typeInfrastructureManager == null)) {
                 throw new System.ArgumentNullException("typeInfrastructureManager");
             }
-            System.AddIn.Contract.Automation.IRemoteObjectContract contractToQuery = ((System.AddIn.Contract.Automation.IRemoteObjectContract)(contract.QueryContract(typeof(System.AddIn.Contract.Automation.IRemoteObjectContract).AssemblyQualifiedName)));
+            System.AddIn.Contract.Automation.IRemoteObjectContract remoteObjectContract = ((System.AddIn.Contract.Automation.IRemoteObjectContract)(contract.QueryContract(typeof(System.AddIn.Contract.Automation.IRemoteObjectContract).AssemblyQualifiedName)));
             this.remoteType = null;
-            this.RemoteObject = new Microsoft.VisualStudio.Tools.Applications.RemoteObject(contractToQuery, typeInfrastructureManager);
+            this.RemoteObject = new Microsoft.VisualStudio.Tools.Applications.RemoteObject(remoteObjectContract, typeInfrastructureManager);
             // The setter narrows the wrapper's type, and the result is kept for later reflected
             // calls.
             this.RemoteType = this.RemoteObject.GetType();
